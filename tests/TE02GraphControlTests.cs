@@ -5,7 +5,7 @@ using MaximStyle;
 using TE02Graph;
 using Xunit;
 
-namespace MAX35103EvKit.Tests
+namespace EvKit.Tests
 {
     public class TE02GraphControlTests
     {

@@ -2,14 +2,11 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DallasSPI;
 using System.Threading;
 using MaximStyle;
 using CustomClasses;
 using System.Security.Cryptography;
-using DS28E17AcquisitionAndFIRFilter;
 using System.Data.SqlClient;
-using TE02GraphControl;
 
 namespace MAX35103EvKit
 {

@@ -3,9 +3,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
-using Maxim.Constants.MAX35103.MAX35103;
-using Maxim.Constants.NV3264;
-using Maxim.Parameters.MAX31826.MAX31826;
 
 namespace MAX35103EvKit
 {

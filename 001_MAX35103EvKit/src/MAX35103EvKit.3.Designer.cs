@@ -18,7 +18,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
             }
-            DS3900H.SPIOpcodeTransmit(OpCode, 34, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 34, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 34);
 
             for (int i = 0; i < 34; i++)
@@ -110,7 +110,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
             }
-            DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
             OpCode++;
             ReadWriteLogAddData(1, OpCode, dataFromDUT[1]);
@@ -470,7 +470,7 @@ namespace MAX35103EvKit
                         writeTOtxtStatus("Device not found.\r\n");
                         return;
                     }
-                    DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                    DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                     ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
                     CalibrationAndControlRegister = dataFromDUT[0];
                     writeTOtxtStatus("Read Calibration and Control Register\r\n");
@@ -495,7 +495,7 @@ namespace MAX35103EvKit
                         writeTOtxtStatus("Device not found.\r\n");
                         return;
                     }
-                    DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                    DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                     ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
                     RealTimeClockRegister = dataFromDUT[0];
                     writeTOtxtStatus("Read Real Time Clock Register\r\n");
@@ -635,7 +635,7 @@ namespace MAX35103EvKit
                     writeTOtxtStatus("Device not found.\r\n");
                     return;
                 }
-                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                 ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
                 if (!GUIStarUP)
                 {
@@ -685,7 +685,7 @@ namespace MAX35103EvKit
 
             //Send the readAllSRMA command;
             OpCode = 0xB0;
-            DS3900H.SPIOpcodeTransmit(OpCode, 16, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 16, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 16);
 
 
@@ -698,7 +698,7 @@ namespace MAX35103EvKit
             }
 
             OpCode = 0xC0;
-            DS3900H.SPIOpcodeTransmit(OpCode, 4, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 4, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 4);
             // Copy the dataFromMAX32666 data into the table
             for (int temp = 0; temp < 4; temp++)
@@ -709,7 +709,7 @@ namespace MAX35103EvKit
 
 
             OpCode = 0xC4;
-            DS3900H.SPIOpcodeTransmit(OpCode, 20, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 20, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 20);
             //Copy the dataFromMAX32666 data into the table
             for (int temp = 0; temp < 20; temp++)
@@ -719,7 +719,7 @@ namespace MAX35103EvKit
             }
 
             OpCode = 0xD8;
-            DS3900H.SPIOpcodeTransmit(OpCode, 20, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 20, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 20);
             //Copy the dataFromMAX32666 data into the table
             for (int temp = 0; temp < 20; temp++)
@@ -729,7 +729,7 @@ namespace MAX35103EvKit
             }
 
             OpCode = 0xEC;
-            DS3900H.SPIOpcodeTransmit(OpCode, 20, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 20, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 20);
             //Copy the dataFromMAX32666 data into the table
             for (int temp = 0; temp < 20; temp++)
@@ -869,7 +869,7 @@ namespace MAX35103EvKit
                         writeTOtxtStatus("Device not found.\r\n");
                         return;
                     }
-                    DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, ref dataFromDUT);
+                    DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
                     ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0], (int)dataFromDUT[1]);
                     writeTOtxtStatus("Read Calibration Results Registers\r\n");
                 } 

@@ -85,9 +85,9 @@ namespace MAX35103EvKit
                     tE02GraphControl1.HitWaveSelector = selector;
 
                     if (StopPolarityFallingButton.Checked)
-                        tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.Falling;
+                        tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.HitFallingEdge;
                     else
-                        tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.Rising;
+                        tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.HitRisingEdge;
 
                     // The t2 marker is drawn separately and always comes before the Hit1 wave,
                     // since the handlers keep Hit1 above t2.

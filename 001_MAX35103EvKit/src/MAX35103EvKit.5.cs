@@ -9,7 +9,6 @@ namespace MAX35103EvKit
     using System.IO.Ports;
     using System.Timers;
     using System.Windows.Forms;
-    using TE02GraphControl;
     using CustomClasses;
 
     public partial class MAX35103EvKit : Form

@@ -2,11 +2,6 @@ namespace MAX35103EvKit
 {
     #region Using
 
-    using MAX35103EvKit.Properties;
-    using DravoNexControls;
-    using DravoNexControls.MaximReal_TimeClock;
-    using DravoNexControls.MaximTDC;
-    using Maxim.TE02GraphControl.GraphingControl;
     using System;
     using System.Windows.Forms;
     #endregion

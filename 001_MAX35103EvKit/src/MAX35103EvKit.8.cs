@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using TE02GraphControl;
 
 namespace MAX35103EvKit
 {
@@ -41,7 +40,7 @@ namespace MAX35103EvKit
                     return;
                 }
 
-                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                 ReadWriteLogAddData(0, OpCode, CalibrationAndControlRegister);
             }
         }// End of SendCalibrationAndControl
@@ -65,7 +64,7 @@ namespace MAX35103EvKit
                     return;
                 }
 
-                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                 ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                 CalibrationAndControlRegister = dataFromDUT[0];
             }
@@ -129,7 +128,7 @@ namespace MAX35103EvKit
                     return;
                 }
 
-                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                 ReadWriteLogAddData(0, OpCode, RealTimeClockRegister);
             }
         }// End of SendRealTimeClockRegister
@@ -151,7 +150,7 @@ namespace MAX35103EvKit
                     return;
                 }
 
-                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+                DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
                 ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                 RealTimeClockRegister = dataFromDUT[0];
             }
@@ -211,7 +210,7 @@ namespace MAX35103EvKit
                 return;
             }
 
-            DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
             writeTOtxtStatus("Read Interrupt Status Register: 0x" + dataFromDUT[0].ToString("X4") + "\r\n");
             InterruptStatusRegister = dataFromDUT[0];

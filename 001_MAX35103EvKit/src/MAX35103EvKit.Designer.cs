@@ -379,7 +379,7 @@ namespace MAX35103EvKit
         // tE02GraphControl1
         // 
         this.tE02GraphControl1.GraphTitle = null;
-        this.tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.Rising;
+        this.tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.HitRisingEdge;
         this.tE02GraphControl1.HitFont = new System.Drawing.Font("Arial", 7.75F);
         this.tE02GraphControl1.Location = new System.Drawing.Point(0, 0);
         this.tE02GraphControl1.Name = "tE02GraphControl1";

@@ -21,7 +21,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
                 }
-            DS3900H.SPIOpcodeTransmit(OpCode, 34, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 34, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 34);
             for (int i = 0; i < 34; i++)
                 TOFData[i] = dataFromDUT[i];
@@ -193,7 +193,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
                 }
-            DS3900H.SPIOpcodeTransmit(OpCode, 8, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 8, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 8);
             for (int i = 0; i < 34; i++)
                 TOFData[i] = dataFromDUT[i];
@@ -305,7 +305,8 @@ namespace MAX35103EvKit
 
         private void DataLogDisplaydataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (GUIStarUP) //verifies graph is called and not triggered to fill in empty cells
+            // Mono raises this event while Rows.Add fills a new row; the row count keeps that out.
+            if (GUIStarUP && DataLogDisplaydataGridView.Rows.Count >= 14) //verifies graph is called and not triggered to fill in empty cells
                 for (int i = 0; i < 14; i++)
                     ccScrollingGraph1.DataSets[0].Series[i].Visible = (bool)DataLogDisplaydataGridView[0, i].Value;
         }
@@ -384,7 +385,7 @@ namespace MAX35103EvKit
 
         private void DataLogDisplayTEMPdataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (GUIStarUP) //verifies graph is called and not triggered to fill in empty cells
+            if (GUIStarUP && DataLogDisplayTEMPdataGridView.Rows.Count >= 4) //verifies graph is called and not triggered to fill in empty cells
                 {
                 if (GraphingTempUnitSelectdomainUpDown.SelectedIndex == 0)
                     for (int i = 0; i < 4; i++)
@@ -721,7 +722,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
                 }
-            DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, ref dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
         }
 
@@ -752,7 +753,7 @@ namespace MAX35103EvKit
                     writeTOtxtStatus("Device not found.\r\n");
                     return;
                     }
-                DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, ref dataFromDUT);
+                DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
                 ReadWriteLogAddData(0, OpCode, dataToDUT[0], dataToDUT.Skip(1).Take(dataToDUT.Length - 1).ToArray(), 1);
                 if (!GUIStarUP)
                     if (!DS3900H.DS3900HPresent())
