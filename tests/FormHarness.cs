@@ -30,6 +30,24 @@ namespace EvKit.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Plugs in a device with another image, as after a new measurement.</summary>
+        public void Plug(params string[] image)
+        {
+            File.WriteAllLines(imagePath, image);
+            Set("DS3900H", new DS3900HID.DS3900H());
+        }
+
+        /// <summary>Runs the message loop for a while, so timers tick.</summary>
+        public void Wait(int milliseconds)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
         public T Get<T>(string field)
         {
             FieldInfo info = typeof(global::MAX35103EvKit.MAX35103EvKit).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic);
@@ -45,6 +63,52 @@ namespace EvKit.Tests
         {
             Get<Button>(button).PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>Answers the form's next file dialog with a file name, as a user does.</summary>
+        public void AnswerFileDialog(string dialogField, string fileName)
+        {
+            FileDialog dialog = Get<FileDialog>(dialogField);
+            Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form shown = (Form)part("form");
+                if (shown == null || !shown.Visible) return;
+                timer.Stop();
+                ((ComboBox)part("fileNameComboBox")).Text = fileName;
+                ((Button)part("openSaveButton")).PerformClick();
+            };
+            timer.Start();
+        }
+
+        /// <summary>Opens a tab of the main tab control, as a user does before using its controls.</summary>
+        public void Tab(string tabPage)
+        {
+            Get<TabControl>("maximTabControl1").SelectedTab = Get<TabPage>(tabPage);
+            Application.DoEvents();
+        }
+
+        /// <summary>Selects an item as a user does, which also commits the selection.</summary>
+        public void Commit(string comboBox, int index)
+        {
+            ComboBox box = Get<ComboBox>(comboBox);
+            box.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>The word the device answers to a read opcode now.</summary>
+        public ushort Device(byte readOpcode)
+        {
+            ushort[] fromDUT;
+            Get<DS3900HID.DS3900H>("DS3900H").SPIOpcodeTransmit(readOpcode, 1, new ushort[64], out fromDUT);
+            return fromDUT[0];
+        }
+
+        public string Cell(string grid, int column, int row)
+        {
+            return Get<DataGridView>(grid)[column, row].Value.ToString();
         }
 
         public string Status { get { return Get<TextBox>("txt_Status").Text; } }

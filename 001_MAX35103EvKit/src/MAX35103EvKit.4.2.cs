@@ -574,7 +574,7 @@ namespace MAX35103EvKit
         private void CheckTimeOutvsDelay()
         {
             //this builds an array of values in uS and tests the value the user has entered to the chosen value in the combo box.
-            decimal[] TimoutValue = { (decimal)128, (decimal)256, (decimal)512, (decimal)1024, (decimal)4096, (decimal)2048, (decimal)8192, (decimal)16384 };
+            decimal[] TimoutValue = { (decimal)128, (decimal)256, (decimal)512, (decimal)1024, (decimal)2048, (decimal)4096, (decimal)8192, (decimal)16384 };
             // SelectedIndex of -1 throws here, so a timeout must be selected before this runs.
             decimal TmpTime = TimoutValue[TimeoutcomboBox.SelectedIndex];
             if (TOFMeasureDelayUpDown.Value > TmpTime)

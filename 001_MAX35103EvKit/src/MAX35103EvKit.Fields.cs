@@ -4,6 +4,18 @@ namespace MAX35103EvKit
 {
     public partial class MAX35103EvKit
     {
+        /// <summary>
+        /// Clean up any resources being used: components holds the tooltip and both timers.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Designer fields
 
         // Controls and components that InitializeComponent and its parts create.

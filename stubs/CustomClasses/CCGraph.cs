@@ -102,6 +102,9 @@ namespace CustomClasses
                 List<double> values = shown.SelectMany(s => s.Data).Where(p => p.time >= xMin).Select(p => p.value).ToList();
                 double yMin = values.Count > 0 ? values.Min() : 0, yMax = values.Count > 0 ? values.Max() : 1;
                 if (yMax - yMin < 1e-9) { yMin -= 1; yMax += 1; }
+                double pad = (yMax - yMin) * 0.05;
+                yMin -= pad;
+                yMax += pad;
 
                 g.DrawRectangle(Pens.Gray, area);
                 g.DrawString(set.yAxisLabel + "  " + yMax.ToString("G5"), Font, Brushes.Black, 2, 8);
