@@ -812,15 +812,14 @@ namespace MAX35103EvKit
             }
             DS3900H.SPIOpcodeTransmit(OpCode, 9, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT, 9);
-            for (i = 0; i < 8; i++)
+            for (i = 0; i < 9; i++)
             {
                 TOFData[i] = dataFromDUT[i];
             }
             for (i = 0; i < 4; i++)
             {
                 // The averaged reply holds 9 words, with word 0 a count that is shown in column 3.
-                // The pairs therefore begin at word 1, but TOFData holds only words 0 to 7, so the
-                // last pair reads word 8 from the earlier copy.
+                // The pairs therefore begin at word 1 and end at word 8.
                 g = i * 2 + 1;
                 dec1 = TOFData[g];
                 dec2 = TOFData[g + 1];

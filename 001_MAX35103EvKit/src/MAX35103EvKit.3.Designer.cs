@@ -503,7 +503,7 @@ namespace MAX35103EvKit
 
                 KHzBypass = (RealTimeClockRegister & 0x40) >> 6;
                 KHzClockOutputEnable = (RealTimeClockRegister & 0x20) >> 5;
-                EnableOscillator = (RealTimeClockRegister & 0x100) >> 4; 
+                EnableOscillator = (RealTimeClockRegister & 0x10) >> 4;
                 AlarmControl = (RealTimeClockRegister & 0xC) >> 2;
                 WatchdogFlag = (RealTimeClockRegister & 0x2) >> 1;
                 WatchdogOutputControl = (RealTimeClockRegister & 0x1);

@@ -256,8 +256,7 @@ namespace MAX35103EvKit
                 // the block keep their new values.
                 DateTime d = new DateTime(writeYears, writeMonths, writeDays);
                 DateDisplaytoUserLabel.Text = d.ToLongDateString();
-                // This logs the calendar control's selection, not the date just decoded into d.
-                writeTOtxtStatus("Date Read From Device: " + monthCalendar1.SelectionRange.Start.ToShortDateString() + "\r\n");
+                writeTOtxtStatus("Date Read From Device: " + d.ToShortDateString() + "\r\n");
             }
             catch
             {

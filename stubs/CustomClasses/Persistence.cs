@@ -15,11 +15,11 @@ namespace CustomClasses
 
         Persistence() { }
 
-        /// <summary>Names the file; the values of an existing file are read.</summary>
+        /// <summary>Names the file; the values of an existing, non-empty file are read.</summary>
         public void SetFilePath(string path)
         {
             filePath = path;
-            root = File.Exists(path) ? XElement.Load(path) : new XElement("Persistence");
+            root = File.Exists(path) && new FileInfo(path).Length > 0 ? XElement.Load(path) : new XElement("Persistence");
         }
 
         public void PutValueString(string key, string value)

@@ -74,9 +74,10 @@ namespace DS3900HID
 
         /// <summary>
         /// Sends an opcode with its words. Reads (0x80-0xFF) return words from the read memory,
-        /// register writes (0x30-0x43) store theirs where the matching read finds them, and the
-        /// flash opcodes 0x10 (write), 0x90 (read: a dummy word first) and 0x93 (page erase) work
-        /// on an 8 KB flash addressed in bytes. Commands 0x00-0x0E change nothing.
+        /// register writes (0x30-0x43, and 0x7F for the control register) store theirs where the
+        /// matching read (opcode | 0x80) finds them, and the flash opcodes 0x10 (write), 0x90
+        /// (read: a dummy word first) and 0x93 (page erase) work on an 8 KB flash addressed in
+        /// bytes. Commands 0x00-0x0E change nothing.
         /// </summary>
         public bool SPIOpcodeTransmit(byte opcode, int words, ushort[] toDUT, out ushort[] fromDUT)
         {
@@ -92,7 +93,7 @@ namespace DS3900HID
                     flash[i] = 0xFFFF;
             else if (opcode >= 0x80)
                 Array.Copy(memory, opcode, fromDUT, 0, Math.Min(words, 64));
-            else if (opcode >= 0x30 && opcode <= 0x43)
+            else if ((opcode >= 0x30 && opcode <= 0x43) || opcode == 0x7F)
                 Array.Copy(toDUT, 0, memory, opcode | 0x80, Math.Min(words, 64));
             return true;
         }
