@@ -82,6 +82,16 @@ namespace EvKit.Tests
             timer.Start();
         }
 
+        /// <summary>Types a value into a grid cell and leaves it, as a user does.</summary>
+        public void Edit(string grid, int column, int row, string text)
+        {
+            DataGridView view = Get<DataGridView>(grid);
+            view[column, row].Value = text;
+            typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
+            Application.DoEvents();
+        }
+
         /// <summary>Opens a tab of the main tab control, as a user does before using its controls.</summary>
         public void Tab(string tabPage)
         {
