@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -63,6 +64,24 @@ namespace EvKit.Tests
         {
             Get<Button>(button).PerformClick();
             Application.DoEvents();
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11.so.6")] static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11.so.6")] static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int elements);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// Makes the form the active window, as a window manager does when the user works in it;
+        /// Xvfb alone has none, and Mono reads the active window from the root window.
+        /// </summary>
+        public void Activate()
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            IntPtr window = Form.Handle;
+            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
+            XCloseDisplay(display);
         }
 
         /// <summary>Answers the form's next file dialog with a file name, as a user does.</summary>

@@ -673,8 +673,8 @@ namespace MAX35103EvKit
         #region Text Display Boxes
 
         /// <summary>
-        /// Prefixes each new line with "Row n| ". Assigning Lines raises TextChanged again, and the
-        /// ignoretextchange flag stops that nested call from numbering twice.
+        /// Prefixes each new line with "Row n| ". Assigning the text raises TextChanged again, and
+        /// the ignoretextchange flag stops that nested call from numbering twice.
         /// </summary>
         void ReadWriteLog_TextChanged(object sender, EventArgs e)
         {
@@ -702,7 +702,9 @@ namespace MAX35103EvKit
                     temp[ReadWriteLogLineNumber] = "Row " + ReadWriteLogLineNumber.ToString() + "| " + temp[ReadWriteLogLineNumber];
                     ReadWriteLogLineNumber++;
 
-                    ReadWriteLog.Lines = temp;
+                    // Joined as the Lines setter does on .NET; Mono's setter drops a last empty
+                    // line, and with it the new line's break.
+                    ReadWriteLog.Text = string.Join("\r\n", temp);
                 }
             }
             ReadWriteLog.SelectionStart = ReadWriteLog.Text.Length;
