@@ -25,9 +25,17 @@ namespace EvKit.Tests
                 File.WriteAllLines(imagePath, image);
             }
             Environment.SetEnvironmentVariable("DS3900H_IMAGE", imagePath);
-            global::MAX35103EvKit.Properties.Settings.Default.DisableSplash = true;
             Form = new global::MAX35103EvKit.MAX35103EvKit();
+            // The start splash, where the user's settings show it, is closed at once.
+            var closeSplash = new Timer { Interval = 50 };
+            closeSplash.Tick += (sender, e) =>
+            {
+                foreach (var splash in Application.OpenForms.OfType<global::MAX35103EvKit.SplashScreen>().Where(f => f.Visible).ToList())
+                    splash.Close();
+            };
+            closeSplash.Start();
             Form.Show();
+            closeSplash.Dispose();
             Application.DoEvents();
         }
 
