@@ -55,9 +55,10 @@ namespace EvKit.Tests
                 h.Tab("tabPage6");
                 DateTime before = DateTime.Now;
                 h.Click("SetRTCCurrentCPUmaximButton");
+                DateTime after = DateTime.Now;
                 int minutes = (int)h.Get<NumericUpDown>("SetRTCMinnumericUpDown").Value;
-                Assert.Equal(before.Hour, (int)h.Get<NumericUpDown>("SetRTCHournumericUpDown").Value);
-                Assert.InRange(minutes, before.Minute, before.Minute + 1);
+                Assert.Contains((int)h.Get<NumericUpDown>("SetRTCHournumericUpDown").Value, new[] { before.Hour, after.Hour });
+                Assert.Contains(minutes, new[] { before.Minute, after.Minute });
                 Assert.Equal(((minutes / 10) << 4) + minutes % 10, h.Device(0xB1) >> 8);
                 Assert.Equal(DateTime.Today, h.Get<MonthCalendar>("monthCalendar1").SelectionStart);
             }

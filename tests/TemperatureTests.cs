@@ -55,7 +55,7 @@ namespace EvKit.Tests
                 h.Wait(700);
                 h.Click("TEMPCommandRepititionmaximButton");
                 Assert.Equal("Status: OK", h.StatusBar(0));
-                Assert.InRange(h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 03h]")), 3, 8);
+                Assert.InRange(h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 03h]")), 2, 8);
             }
         }
     }

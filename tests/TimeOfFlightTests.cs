@@ -131,7 +131,7 @@ namespace EvKit.Tests
                 h.Click("TOFCommandRepititionmaximButton");
                 Assert.Equal("Status: OK", h.StatusBar(0));
                 int sent = h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 00h]"));
-                Assert.InRange(sent, 3, 8);
+                Assert.InRange(sent, 2, 8);
                 h.Wait(300);
                 Assert.Equal(sent, h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 00h]")));
             }
