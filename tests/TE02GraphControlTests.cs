@@ -37,7 +37,7 @@ namespace EvKit.Tests
             Assert.Equal(2, series.Count);
             // 24 samples a wave for 2 ring-up + 10 + 4 ring-down waves, then held up to t = 180.
             Assert.Equal(600, series[0].Points.Count);
-            Assert.True(series[0].Points.Take(384).Count(p => p.Y == series[0].Points[599].Y) < 5);
+            Assert.All(series[0].Points.Skip(384), p => Assert.Equal(series[0].Points[383].Y, p.Y));
             Assert.Equal(600, series[1].Points.Count);
             Assert.Equal(0.25, series[1].Points[35].Y);
             Assert.Equal(0, series[1].Points[36].Y);
