@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Resources = MAX35103EvKit.Properties.Resources;
@@ -7,8 +6,6 @@ namespace EvKit.Tests
 {
     public class FlashAndRegistersTests
     {
-        static int Count(string text, string part) { return text.Split('\n').Count(l => l.Contains(part)); }
-
         [Fact]
         public void FlashReadEditAndErase()
         {
@@ -28,7 +25,7 @@ namespace EvKit.Tests
                 Assert.Contains("Send[Opcode: 10h, Address: 0144h, Data: 12AB h]", h.Log);
                 h.Edit("FlashdataGridView", 3, 20, "12G4");
                 Assert.Equal("Invalid Letter", grid[3, 20].ErrorText);
-                Assert.Equal(1, Count(h.Log, "Send[Opcode: 10h"));
+                Assert.Equal(1, h.LogLines("Send[Opcode: 10h"));
 
                 h.Click("ReadFlashAllmaximButton");
                 Assert.Equal("12AB", h.Cell("FlashdataGridView", 2, 20));
@@ -45,7 +42,7 @@ namespace EvKit.Tests
                 Assert.Equal("12AB", h.Cell("FlashdataGridView", 2, 20));
 
                 h.Click("EraseAllFlashmaximButton");
-                Assert.Equal(1 + 32, Count(h.Log, "Send[Opcode: 93h"));
+                Assert.Equal(1 + 32, h.LogLines("Send[Opcode: 93h"));
                 h.Click("ReadFlashAllmaximButton");
                 Assert.Equal("FFFF", h.Cell("FlashdataGridView", 2, 20));
             }

@@ -152,6 +152,9 @@ namespace EvKit.Tests
 
         public string Log { get { return Get<TextBox>("ReadWriteLog").Text; } }
 
+        /// <summary>How many lines of the read/write log hold the given text.</summary>
+        public int LogLines(string part) { return Log.Split('\n').Count(l => l.Contains(part)); }
+
         public string StatusBar(int item) { return Get<StatusStrip>("ss_Status").Items[item].Text; }
 
         public void Dispose()

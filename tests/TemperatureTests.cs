@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using CustomClasses;
 using Xunit;
@@ -55,7 +54,7 @@ namespace EvKit.Tests
                 h.Wait(700);
                 h.Click("TEMPCommandRepititionmaximButton");
                 Assert.Equal("Status: OK", h.StatusBar(0));
-                Assert.InRange(h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 03h]")), 2, 8);
+                Assert.InRange(h.LogLines("Send[Opcode: 03h]"), 2, 8);
             }
         }
     }

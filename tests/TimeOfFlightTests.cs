@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using TE02Graph;
 using Xunit;
@@ -130,10 +129,10 @@ namespace EvKit.Tests
                 h.Wait(700);
                 h.Click("TOFCommandRepititionmaximButton");
                 Assert.Equal("Status: OK", h.StatusBar(0));
-                int sent = h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 00h]"));
+                int sent = h.LogLines("Send[Opcode: 00h]");
                 Assert.InRange(sent, 2, 8);
                 h.Wait(300);
-                Assert.Equal(sent, h.Log.Split('\n').Count(l => l.Contains("Send[Opcode: 00h]")));
+                Assert.Equal(sent, h.LogLines("Send[Opcode: 00h]"));
             }
         }
     }
