@@ -83,13 +83,15 @@ namespace DS3900HID
         {
             fromDUT = new ushort[64];
             if (!pluggedIn) return false;
+            // Flash opcodes carry a byte address in word 0; the flash holds words.
+            int flashWord = toDUT[0] % FlashBytes / 2;
             if (opcode == 0x10)
-                flash[(toDUT[0] % FlashBytes) / 2] = toDUT[1];
+                flash[flashWord] = toDUT[1];
             else if (opcode == 0x90)
                 for (int i = 1; i < words && i < fromDUT.Length; i++)
-                    fromDUT[i] = flash[((toDUT[0] % FlashBytes) / 2 + i - 1) % flash.Length];
+                    fromDUT[i] = flash[(flashWord + i - 1) % flash.Length];
             else if (opcode == 0x93)
-                for (int i = (toDUT[0] % FlashBytes) / 256 * 128, end = i + 128; i < end; i++)
+                for (int i = flashWord / 128 * 128, end = i + 128; i < end; i++)
                     flash[i] = 0xFFFF;
             else if (opcode >= 0x80)
                 Array.Copy(memory, opcode, fromDUT, 0, Math.Min(words, 64));
