@@ -27,16 +27,24 @@ namespace EvKit.Tests
             Environment.SetEnvironmentVariable("DS3900H_IMAGE", imagePath);
             Form = new global::MAX35103EvKit.MAX35103EvKit();
             // The start splash, where the user's settings show it, is closed at once.
-            var closeSplash = new Timer { Interval = 50 };
-            closeSplash.Tick += (sender, e) =>
-            {
-                foreach (var splash in Application.OpenForms.OfType<global::MAX35103EvKit.SplashScreen>().Where(f => f.Visible).ToList())
-                    splash.Close();
-            };
-            closeSplash.Start();
-            Form.Show();
-            closeSplash.Dispose();
+            using (WhenSplashShows(splash => splash.Close()))
+                Form.Show();
             Application.DoEvents();
+        }
+
+        /// <summary>Acts on the splash once it is shown, from the message loop its dialog runs.</summary>
+        public static Timer WhenSplashShows(Action<global::MAX35103EvKit.SplashScreen> act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                var splash = Application.OpenForms.OfType<global::MAX35103EvKit.SplashScreen>().FirstOrDefault(f => f.Visible);
+                if (splash == null) return;
+                timer.Stop();
+                act(splash);
+            };
+            timer.Start();
+            return timer;
         }
 
         /// <summary>Plugs in a device with another image, as after a new measurement.</summary>

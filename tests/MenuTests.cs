@@ -112,17 +112,12 @@ namespace EvKit.Tests
             using (var h = new FormHarness(null))
             {
                 bool okShown = false;
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (sender, e) =>
+                using (FormHarness.WhenSplashShows(splash =>
                 {
-                    var splash = Application.OpenForms.OfType<MAX35103EvKit.SplashScreen>().FirstOrDefault(f => f.Visible);
-                    if (splash == null) return;
-                    timer.Stop();
                     okShown = splash.btn_OK.Visible;
                     splash.btn_OK.PerformClick();
-                };
-                timer.Start();
-                Menu(h, "tsm_about");
+                }))
+                    Menu(h, "tsm_about");
                 Assert.True(okShown);
             }
         }
