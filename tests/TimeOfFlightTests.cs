@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using TE02Graph;
 using Xunit;
@@ -43,6 +45,34 @@ namespace EvKit.Tests
                 Assert.Equal(20, graph.NumberOfWaves);
                 Assert.Equal(new[] { 10, 11, 12 }, graph.HitWaveSelector);
                 Assert.Equal(TE02GraphControl.eHitEdgeType.HitFallingEdge, graph.HitEdgeType);
+            }
+        }
+
+        [Fact]
+        public void StartReadSetsEachHitBar()
+        {
+            using (var h = new FormHarness("B8 0F31", "B9 A213", "BA 0507", "BB 090B", "BC 0D0F", "C1 00E9"))
+            {
+                var bars = new[] { 1, 2, 3, 4, 5, 6 }.Select(n => h.Get<TrackBar>("Hit" + n + "WaveSelectortrackBar").Value);
+                Assert.Equal(new[] { 5, 7, 9, 11, 13, 15 }, bars);
+            }
+        }
+
+        [Fact]
+        public void GraphShowsStartReadAndStaysOnShortPulseLauncher()
+        {
+            using (var h = new FormHarness(Images.Registers))
+            {
+                var graph = h.Get<TE02GraphControl>("tE02GraphControl1");
+                Assert.Equal(15, graph.NumberOfWaves);
+                Assert.Equal(new[] { 3, 4, 5, 6, 7, 8 }, graph.HitWaveSelector);
+                Assert.Equal(2, graph.T2WaveSelector);
+
+                h.Get<NumericUpDown>("PulseLaunchSizenumericUpDown").Value = 2;
+                Assert.Contains("WARNING: Increase Pulse Launcher Size", h.Status);
+                Assert.Equal(15, graph.NumberOfWaves);
+                using (var bitmap = new Bitmap(graph.Width, graph.Height))
+                    graph.DrawToBitmap(bitmap, new Rectangle(0, 0, graph.Width, graph.Height));
             }
         }
 

@@ -22,9 +22,6 @@ namespace MAX35103EvKit
             {
                 List<int> selector = new List<int>();
 
-                // The graph shows one wave per launched pulse, so any hit wave number above
-                // PulseLauncherSize would point past the last drawn wave.
-                tE02GraphControl1.NumberOfWaves = PulseLauncherSize;
                 // Only Hit6 is compared because the trackbar handlers keep the hit waves in
                 // increasing order, making Hit6 the largest; the graph is left unchanged while the
                 // warning stands.
@@ -33,6 +30,9 @@ namespace MAX35103EvKit
 
                 else
                 {
+                    // The graph shows one wave per launched pulse, so any hit wave number above
+                    // PulseLauncherSize would point past the last drawn wave.
+                    tE02GraphControl1.NumberOfWaves = PulseLauncherSize;
                     try
                     {
                         // Any exception from clearing the old selector is ignored so the new one

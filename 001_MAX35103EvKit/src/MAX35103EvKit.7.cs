@@ -543,12 +543,14 @@ namespace MAX35103EvKit
             // The top two bits of each byte are dropped on read, and they are also never written.
             Hit1WaveSelect = (TOF3Register & 0x3f00) >> 8;
             Hit2WaveSelect = TOF3Register & 0x003f;
+            // The first bar's handler pushes the second bar, whose handler overwrites Hit2WaveSelect.
+            int secondWave = Hit2WaveSelect;
 
             readingFromDUT = (!loadingConfigFromFileUpdate);
             try
             {
                 Hit1WaveSelectortrackBar.Value = Hit1WaveSelect;
-                Hit2WaveSelectortrackBar.Value = Hit2WaveSelect;
+                Hit2WaveSelectortrackBar.Value = secondWave;
             }
             catch
             {
@@ -602,12 +604,14 @@ namespace MAX35103EvKit
             }
             Hit3WaveSelect = (TOF4Register & 0x3f00) >> 8;
             Hit4WaveSelect = TOF4Register & 0x003f;
+            // The first bar's handler pushes the second bar, whose handler overwrites Hit4WaveSelect.
+            int secondWave = Hit4WaveSelect;
 
             readingFromDUT = (!loadingConfigFromFileUpdate);
             try
             {
                 Hit3WaveSelectortrackBar.Value = Hit3WaveSelect;
-                Hit4WaveSelectortrackBar.Value = Hit4WaveSelect;
+                Hit4WaveSelectortrackBar.Value = secondWave;
             }
             catch
             {
@@ -657,12 +661,14 @@ namespace MAX35103EvKit
             }
             Hit5WaveSelect = (TOF5Register & 0x3f00) >> 8;
             Hit6WaveSelect = TOF5Register & 0x003f;
+            // The first bar's handler pushes the second bar, whose handler overwrites Hit6WaveSelect.
+            int secondWave = Hit6WaveSelect;
 
             readingFromDUT = (!loadingConfigFromFileUpdate);
             try
             {
                 Hit5WaveSelectortrackBar.Value = Hit5WaveSelect;
-                Hit6WaveSelectortrackBar.Value = Hit6WaveSelect;
+                Hit6WaveSelectortrackBar.Value = secondWave;
             }
             catch
             {

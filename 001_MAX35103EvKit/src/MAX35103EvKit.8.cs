@@ -309,6 +309,7 @@ namespace MAX35103EvKit
                     ReadTOF6();
                     ReadTOF7();
                     ReadTOFMeasurementDelayRegister();
+                    updateHitGraphic();
                     ReadTOFData();
                     // The calibration/control register is read on both the TOF and Event Timing
                     // tabs, because both tabs show fields from it.
