@@ -52,6 +52,7 @@ namespace EvKit.Tests
                 Assert.Equal(2, VisibleDataSet(h));
                 h.Get<DomainUpDown>("GraphingTempUnitSelectdomainUpDown").SelectedIndex = 1;
                 Assert.Equal(3, VisibleDataSet(h));
+                Assert.Equal("Ref T4", h.Cell("DataLogDisplayTEMPdataGridView", 1, 3));
                 h.Get<DataGridView>("DataLogDisplayTEMPdataGridView")[0, 1].Value = false;
                 Assert.False(Graph(h).DataSets[3].Series[1].Visible);
 
@@ -71,6 +72,7 @@ namespace EvKit.Tests
         public void SaveWritesLoggedColumns()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".tsv");
+            string upDownFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".tsv");
             using (var h = new FormHarness(Results))
             {
                 h.Tab("tabPage4");
@@ -85,7 +87,20 @@ namespace EvKit.Tests
                 h.AnswerFileDialog("saveFileDialog1", file);
                 h.Click("maximButton2");
                 Assert.Contains("Save Data Log Complete", h.Status);
+
+                // Up and down one-shots leave both hit series shorter than the ratio log.
+                h.Click("ClearDataLogmaximButton");
+                h.Tab("tabPage1");
+                h.Click("TOF_UpmaximButton");
+                h.Click("TOF_DownmaximButton");
+                h.Tab("tabPage4");
+                h.AnswerFileDialog("saveFileDialog1", upDownFile);
+                h.Click("maximButton2");
             }
+            string[] upDownLines = File.ReadAllLines(upDownFile);
+            File.Delete(upDownFile);
+            Assert.Equal(7, upDownLines.Length);
+            Assert.All(upDownLines.Skip(3).Take(3), line => Assert.NotEqual("", line.Split('\t')[0]));
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Equal("Sample Time(Second)\tTime Of Flight (ns)", lines[1]);

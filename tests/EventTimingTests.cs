@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -53,6 +55,29 @@ namespace EvKit.Tests
                 Assert.Equal("25.330", h.Cell("dataGridView1TODFIFFAverage3dataGridView", 0, 0));
                 Assert.Equal("4", h.Cell("dataGridView1TODFIFFAverage3dataGridView", 3, 0));
                 Assert.Equal("", h.Cell("dataGridView1TODFIFFAverage3dataGridView", 0, 1));
+                Assert.Equal("Status: OK", h.StatusBar(0));
+            }
+        }
+
+        [Fact]
+        public void ContinuousInterruptAddsTemperatureRowsUntilHalt()
+        {
+            using (var h = new FormHarness(Image("0100")))
+            {
+                h.Tab("tabPage3");
+                h.Get<CheckBox>("EVTContinuousOpmaximCheckBox").Checked = true;
+                h.Get<CheckBox>("ContinuousInterruptEVTMmaximCheckBox").Checked = true;
+                h.Click("EVTMG3maximButton");
+                // Eight polls, one at a time: a poll slower than the timer's interval keeps
+                // Application.DoEvents from returning.
+                Timer timer = h.Get<Timer>("timerEventTiming");
+                timer.Stop();
+                for (int poll = 0; poll < 8; poll++)
+                    typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty });
+                // Six starting rows, then a row a poll.
+                Assert.Equal(8, h.Get<DataGridView>("dataGridView1TODFIFFAverage2dataGridView").RowCount);
+                Assert.Equal("POLLING ACTIVE: Event Timing Commands, EVTMG3", h.StatusBar(0));
+                h.Click("HaltCMDmaximButton");
                 Assert.Equal("Status: OK", h.StatusBar(0));
             }
         }

@@ -1,6 +1,6 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
-using Resources = MAX35103EvKit.Properties.Resources;
 
 namespace EvKit.Tests
 {
@@ -48,6 +48,12 @@ namespace EvKit.Tests
             }
         }
 
+        /// <summary>The colour an indicator shows.</summary>
+        static int Centre(FormHarness h, string pictureBox)
+        {
+            return ((Bitmap)h.Get<PictureBox>(pictureBox).Image).GetPixel(8, 8).ToArgb();
+        }
+
         [Fact]
         public void RegistersReadStatusAndEdit()
         {
@@ -61,9 +67,9 @@ namespace EvKit.Tests
 
                 h.Click("ReadStatusmaximButton");
                 Assert.Contains("Read Interrupt Status Register: 0x9000", h.Status);
-                Assert.Same(Resources.redCircle, h.Get<PictureBox>("pictureBox19").Image);
-                Assert.Same(Resources.redCircle, h.Get<PictureBox>("pictureBox8").Image);
-                Assert.Same(Resources.greyCircle, h.Get<PictureBox>("pictureBox14").Image);
+                Assert.Equal(Color.Red.ToArgb(), Centre(h, "pictureBox19"));
+                Assert.Equal(Color.Red.ToArgb(), Centre(h, "pictureBox8"));
+                Assert.Equal(Color.Gray.ToArgb(), Centre(h, "pictureBox14"));
 
                 h.Edit("RegistersdataGridView", 0, 8, "1234");
                 Assert.Equal(0x1234, h.Device(0xB8));

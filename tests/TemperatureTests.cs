@@ -29,6 +29,23 @@ namespace EvKit.Tests
         }
 
         [Fact]
+        public void StatisticsCountOnlyTemperatureReads()
+        {
+            using (var h = new FormHarness(Results))
+            {
+                // The start reads the TOF results, opening the tab the temperatures.
+                h.Tab("tabPage2");
+                h.Click("TemperatureCommandmaximButton");
+                h.Tab("tabPage1");
+                h.Click("TOF_UpmaximButton");
+                Assert.Equal("110,000.0000", h.Cell("TemperatureResultsdataGridView", 0, 1));
+                Assert.Equal("00.0000", h.Cell("RatiosAndTempsdataGridView", 0, 3));
+                Assert.Equal("2", h.Get<TextBox>("DataPointGraphtextBoxTEMP").Text);
+                Assert.DoesNotContain(h.Get<CCGraph.CCScrollingGraph>("ccScrollingGraph1").DataSets[3].Series[0].Data, point => double.IsNaN(point.value));
+            }
+        }
+
+        [Fact]
         public void PortBoxesWriteEventTiming2()
         {
             using (var h = new FormHarness(Results))

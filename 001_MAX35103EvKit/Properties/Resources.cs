@@ -3,7 +3,8 @@ using System.Drawing;
 namespace MAX35103EvKit.Properties
 {
     /// <summary>
-    /// The program's images. The original pictures are not in the sources: each is a blank
+    /// The program's images. The original pictures are not in the sources: the indicator circles
+    /// are plain filled circles of the colour their names say, the timing diagram a blank
     /// placeholder of its size, one instance per image.
     /// </summary>
     internal class Resources
@@ -15,10 +16,22 @@ namespace MAX35103EvKit.Properties
             return image ?? (image = new Bitmap(width, height));
         }
 
-        internal static Bitmap greyCircle { get { return Blank(ref greyCircleImage, 16, 16); } }
-        internal static Bitmap redCircle { get { return Blank(ref redCircleImage, 16, 16); } }
-        internal static Bitmap redCircle2 { get { return Blank(ref redCircle2Image, 16, 16); } }
-        internal static Bitmap greenCircle { get { return Blank(ref greenCircleImage, 16, 16); } }
+        static Bitmap Circle(ref Bitmap image, Color color)
+        {
+            if (image == null)
+            {
+                image = new Bitmap(16, 16);
+                using (Graphics graphics = Graphics.FromImage(image))
+                using (Brush brush = new SolidBrush(color))
+                    graphics.FillEllipse(brush, 1, 1, 14, 14);
+            }
+            return image;
+        }
+
+        internal static Bitmap greyCircle { get { return Circle(ref greyCircleImage, Color.Gray); } }
+        internal static Bitmap redCircle { get { return Circle(ref redCircleImage, Color.Red); } }
+        internal static Bitmap redCircle2 { get { return Circle(ref redCircle2Image, Color.Red); } }
+        internal static Bitmap greenCircle { get { return Circle(ref greenCircleImage, Color.Green); } }
         internal static Bitmap ExamplePrelaunchTiming2 { get { return Blank(ref examplePrelaunchTiming2Image, 400, 200); } }
     }
 }

@@ -640,7 +640,7 @@ namespace MAX35103EvKit
                         // 0 to 5).
                         if (EVTMGTableindex[1] > 4)
                         {
-                            dataGridView1TODFIFFAverage2dataGridView.Rows.Add("", "", "", "", "", "", "", "");
+                            dataGridView1TODFIFFAverage2dataGridView.Rows.Add("", "", "");
                             EVTMGTableindex[1]++;
                         }
                         else

@@ -58,14 +58,14 @@ namespace MAX35103EvKit
                     for (int j = 0; j < dataLen; j++)
                     {
                         // The time column comes from series 0 when it covers every row, otherwise
-                        // from series 7, which must then hold at least dataLen points.
+                        // from the ratio series that sets dataLen.
                         if (ccScrollingGraph1.DataSets[0].Series[0].Data.Count >= dataLen)
                         {
                             streamwriter.Write(ccScrollingGraph1.DataSets[0].Series[0].Data[j].time + "\t");
                         }
                         else
                         {
-                            streamwriter.Write(ccScrollingGraph1.DataSets[0].Series[7].Data[j].time + "\t");
+                            streamwriter.Write(ccScrollingGraph1.DataSets[4].Series[0].Data[j].time + "\t");
                         }
 
                         for (int i = 0; i < series; i++)

@@ -398,7 +398,7 @@ namespace MAX35103EvKit
             this.DataLogDisplayTEMPdataGridView.Rows.Add(true, "RTD T1");
             this.DataLogDisplayTEMPdataGridView.Rows.Add(true, "RTD T2");
             this.DataLogDisplayTEMPdataGridView.Rows.Add(true, "Ref T3");
-            this.DataLogDisplayTEMPdataGridView.Rows.Add(true, "Ref T3");
+            this.DataLogDisplayTEMPdataGridView.Rows.Add(true, "Ref T4");
 
             #endregion
 

@@ -11,8 +11,7 @@ namespace MAX35103EvKit
         void PerformMathOnTOFTables()
         {
 
-            // These are the TOF window sizes from the user controls. They are replaced by the
-            // temperature window sizes further down.
+            // These are the TOF window sizes from the user controls.
             periodLength = (int)this.NumberAverageSamplesNumericUpDown.Value;
             periodLengthSTDDev = (int)this.NumberSTDdevSamplesNumericUpDown.Value;
 
@@ -221,13 +220,15 @@ namespace MAX35103EvKit
                 this.TOFResultsdataGridView[6, 3].Value = (this.HitsAVGAverageDNData.GetRange((HitsAVGAverageDNData.Count - periodLength), periodLength).Average()).ToString("0,0.0000");
                 this.TOFResultsdataGridView[6, 4].Value = GetStandardDeviation(this.HitsAVGAverageDNData.GetRange((HitsAVGAverageDNData.Count - periodLengthSTDDev), periodLengthSTDDev)).ToString("0,0.0000");
             }//End Calculate DOWN
+        }
 
+        void PerformMathOnTempTables()
+        {
             //TEMPERATURE DATA
             #region Temperature Calculation Data
 
             periodLength = (int)this.TEMPNumberAverageSamplesNumericUpDown.Value;
-            // The temperature section has its own window controls, which override the TOF window
-            // sizes for the rest of the method.
+            // The temperature section has its own window controls.
             periodLengthSTDDev = (int)this.TEMPNumberSTDdevSamplesNumericUpDown.Value;
             //Add Data to Averages
             Temp1Average.Add(Convert.ToDouble(this.TemperatureResultsdataGridView[0, 0].Value));

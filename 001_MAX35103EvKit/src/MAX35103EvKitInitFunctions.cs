@@ -213,7 +213,7 @@ namespace MAX35103EvKit
                 ccScrollingGraph1.AddPoint(2, tempCommand, (countMili.ElapsedMilliseconds / 1000.0), (double)Celsius);
                 ccScrollingGraph1.AdvanceGraph(2, (countMili.ElapsedMilliseconds / 1000.0));
                 }
-            PerformMathOnTOFTables();
+            PerformMathOnTempTables();
             DataPointGraphtextBoxTEMP.Text = Temp1Average.Count.ToString();
         }
 
