@@ -22,6 +22,26 @@ namespace EvKit.Tests
             item.HideDropDown();
         }
 
+        // Each register the loader decodes: its key, read opcode, the file's value and the device's word.
+        static readonly Tuple<string, byte, int, string>[] Loaded =
+        {
+            Tuple.Create("TOF1Register", (byte)0xB8, 0x1431, "0F31"),
+            Tuple.Create("TOF2Register", (byte)0xB9, 0xA213, "A113"),
+            Tuple.Create("TOF3Register", (byte)0xBA, 0x0507, "0304"),
+            Tuple.Create("TOF4Register", (byte)0xBB, 0x090B, "0506"),
+            Tuple.Create("TOF5Register", (byte)0xBC, 0x0D0F, "0708"),
+            Tuple.Create("TOF6Register", (byte)0xBD, 0x0000, "0205"),
+            Tuple.Create("TOF7Register", (byte)0xBE, 0x0000, "0103"),
+            Tuple.Create("TOFMeasurementDelayRegister", (byte)0xC1, 0x00E9, "0100"),
+            Tuple.Create("EventTiming1Register", (byte)0xBF, 0x0000, "2185"),
+            Tuple.Create("EventTiming2Register", (byte)0xC0, 0x0000, "1AB9"),
+            Tuple.Create("WatchdogAlarmCounterRegister", (byte)0xB4, 0x1020, "2530"),
+            Tuple.Create("AlarmRegister", (byte)0xB5, 0x0001, "4723"),
+            Tuple.Create("CalibrationAndControlRegister", (byte)0xC2, 0x0000, "0020"),
+            Tuple.Create("RealTimeClockRegister", (byte)0xC3, 0x0010, "001E"),
+            Tuple.Create("ControlRegisterRegister", (byte)0xFF, 0x0000, "0200"),
+        };
+
         [Fact]
         public void ConfigSavesAndLoadsRegisters()
         {
@@ -53,6 +73,19 @@ namespace EvKit.Tests
                     Assert.Contains("Load Config Complete", h.Status);
                     Assert.Equal(20, h.Get<NumericUpDown>("PulseLaunchSizenumericUpDown").Value);
                     Assert.Equal(0x1431, h.Device(0xB8));
+                }
+
+                // A file of other values, loaded in a new run over a device holding its own.
+                File.WriteAllText(file, "<Persistence>" + string.Concat(Loaded.Select(r => "<Value Key=\"" + r.Item1 + "\">" + r.Item3 + "</Value>")) + "</Persistence>");
+                using (var h = new FormHarness(Loaded.Select(r => r.Item2.ToString("X2") + " " + r.Item4).ToArray()))
+                {
+                    h.Activate();
+                    h.AnswerFileDialog("openFileDialog1", file);
+                    Menu(h, "loadConfigToolStripMenuItem");
+                    Assert.Contains("Load Config Complete", h.Status);
+                    Assert.All(Loaded, r => Assert.Equal(r.Item1 + " " + r.Item3, r.Item1 + " " + h.Device(r.Item2)));
+                    var bars = new[] { "t2", "Hit1", "Hit2", "Hit3", "Hit4", "Hit5", "Hit6" }.Select(n => h.Get<TrackBar>(n + "WaveSelectortrackBar").Value);
+                    Assert.Equal(new[] { 4, 5, 7, 9, 11, 13, 15 }, bars);
                 }
             }
             finally

@@ -338,9 +338,6 @@ namespace MAX35103EvKit
             AlarmRegister = CustomClasses.Persistence.Instance.GetValueInt("AlarmRegister", 0x0000);
             TOF1Register = CustomClasses.Persistence.Instance.GetValueInt("TOF1Register", 0x0000);
             TOF2Register = CustomClasses.Persistence.Instance.GetValueInt("TOF2Register", 0x0000);
-            TOF3Register = CustomClasses.Persistence.Instance.GetValueInt("TOF3Register", 0x0000);
-            TOF4Register = CustomClasses.Persistence.Instance.GetValueInt("TOF4Register", 0x0000);
-            TOF5Register = CustomClasses.Persistence.Instance.GetValueInt("TOF5Register", 0x0000);
             TOF6Register = CustomClasses.Persistence.Instance.GetValueInt("TOF6Register", 0x0000);
             TOF7Register = CustomClasses.Persistence.Instance.GetValueInt("TOF7Register", 0x0000);
             EventTiming1Register = CustomClasses.Persistence.Instance.GetValueInt("EventTiming1Register", 0x0000);
@@ -353,8 +350,11 @@ namespace MAX35103EvKit
             loadingConfigFromFileUpdate = true;
             ReadTOF1();
             ReadTOF2();
+            TOF3Register = CustomClasses.Persistence.Instance.GetValueInt("TOF3Register", 0x0000);
             ReadTOF3();
+            TOF4Register = CustomClasses.Persistence.Instance.GetValueInt("TOF4Register", 0x0000);
             ReadTOF4();
+            TOF5Register = CustomClasses.Persistence.Instance.GetValueInt("TOF5Register", 0x0000);
             ReadTOF5();
             ReadTOF6();
             ReadTOF7();
@@ -369,6 +369,11 @@ namespace MAX35103EvKit
             optionsToolStripMenuItem.PerformClick();
             SendCalibrationAndControl();
             SendRealTimeClockRegister();
+            SendEventTiming1Register();
+            SendEventTiming2Register();
+            SendTimeAlarmRegisters();
+            SendWatchDogRegister();
+            SendControlRegister();
             loadingConfigFromFileUpdate = false;
 
 
