@@ -158,6 +158,12 @@ namespace EvKit.Tests
 
         public string Status { get { return Get<TextBox>("txt_Status").Text; } }
 
+        /// <summary>The wave numbers the t2 and Hit1-Hit6 bars show.</summary>
+        public int[] WaveBars
+        {
+            get { return new[] { "t2", "Hit1", "Hit2", "Hit3", "Hit4", "Hit5", "Hit6" }.Select(n => Get<TrackBar>(n + "WaveSelectortrackBar").Value).ToArray(); }
+        }
+
         public string Log { get { return Get<TextBox>("ReadWriteLog").Text; } }
 
         /// <summary>How many lines of the read/write log hold the given text.</summary>

@@ -84,8 +84,7 @@ namespace EvKit.Tests
                     Menu(h, "loadConfigToolStripMenuItem");
                     Assert.Contains("Load Config Complete", h.Status);
                     Assert.All(Loaded, r => Assert.Equal(r.Item1 + " " + r.Item3, r.Item1 + " " + h.Device(r.Item2)));
-                    var bars = new[] { "t2", "Hit1", "Hit2", "Hit3", "Hit4", "Hit5", "Hit6" }.Select(n => h.Get<TrackBar>(n + "WaveSelectortrackBar").Value);
-                    Assert.Equal(new[] { 4, 5, 7, 9, 11, 13, 15 }, bars);
+                    Assert.Equal(new[] { 4, 5, 7, 9, 11, 13, 15 }, h.WaveBars);
                 }
             }
             finally

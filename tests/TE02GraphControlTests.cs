@@ -16,7 +16,7 @@ namespace EvKit.Tests
             return graph;
         }
 
-        static void Draw(TE02GraphControl graph)
+        internal static void Draw(TE02GraphControl graph)
         {
             using (var bitmap = new Bitmap(graph.Width, graph.Height))
                 graph.DrawToBitmap(bitmap, new Rectangle(0, 0, graph.Width, graph.Height));

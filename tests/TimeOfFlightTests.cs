@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using TE02Graph;
 using Xunit;
@@ -53,8 +51,7 @@ namespace EvKit.Tests
         {
             using (var h = new FormHarness("B8 0F31", "B9 A213", "BA 0507", "BB 090B", "BC 0D0F", "C1 00E9"))
             {
-                var bars = new[] { 1, 2, 3, 4, 5, 6 }.Select(n => h.Get<TrackBar>("Hit" + n + "WaveSelectortrackBar").Value);
-                Assert.Equal(new[] { 5, 7, 9, 11, 13, 15 }, bars);
+                Assert.Equal(new[] { 4, 5, 7, 9, 11, 13, 15 }, h.WaveBars);
             }
         }
 
@@ -71,8 +68,7 @@ namespace EvKit.Tests
                 h.Get<NumericUpDown>("PulseLaunchSizenumericUpDown").Value = 2;
                 Assert.Contains("WARNING: Increase Pulse Launcher Size", h.Status);
                 Assert.Equal(15, graph.NumberOfWaves);
-                using (var bitmap = new Bitmap(graph.Width, graph.Height))
-                    graph.DrawToBitmap(bitmap, new Rectangle(0, 0, graph.Width, graph.Height));
+                TE02GraphControlTests.Draw(graph);
             }
         }
 
