@@ -25,6 +25,8 @@ namespace EvKit.Tests
                 Assert.Contains("Send[Opcode: 10h, Address: 0144h, Data: 12AB h]", h.Log);
                 h.Edit("FlashdataGridView", 3, 20, "12G4");
                 Assert.Equal("Invalid Letter", grid[3, 20].ErrorText);
+                h.Edit("FlashdataGridView", 4, 20, "");
+                Assert.Equal("Empty Value", grid[4, 20].ErrorText);
                 Assert.Equal(1, h.LogLines("Send[Opcode: 10h"));
 
                 h.Click("ReadFlashAllmaximButton");
@@ -77,6 +79,8 @@ namespace EvKit.Tests
                 h.Edit("RegistersdataGridView", 0, 9, "12345");
                 Assert.Equal("Too many characters", h.Get<DataGridView>("RegistersdataGridView")[0, 9].ErrorText);
                 Assert.Equal("0000", h.Cell("RegistersdataGridView", 0, 9));
+                h.Edit("RegistersdataGridView", 0, 10, "");
+                Assert.Equal("Empty Value", h.Get<DataGridView>("RegistersdataGridView")[0, 10].ErrorText);
                 Assert.Equal(0xA113, h.Device(0xB9));
             }
         }

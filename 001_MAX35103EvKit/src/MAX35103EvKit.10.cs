@@ -754,9 +754,8 @@ namespace MAX35103EvKit
                 return;
             }
 
-            // Reads 2 words starting at 0xB0. The log steps the opcode across 4 entries, and
-            // indexes 2 and 3 come from the reply array as returned.
-            DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
+            // Reads the 4 words from 0xB0 to 0xB3, and the log steps the opcode across them.
+            DS3900H.SPIOpcodeTransmit(OpCode, 4, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
             OpCode++;
@@ -868,7 +867,7 @@ namespace MAX35103EvKit
                 return;
             }
 
-            DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 4, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
             OpCode++;
@@ -991,7 +990,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
             }
-            DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 4, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
             OpCode++;

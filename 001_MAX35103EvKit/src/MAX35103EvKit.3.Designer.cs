@@ -110,7 +110,7 @@ namespace MAX35103EvKit
                 writeTOtxtStatus("Device not found.\r\n");
                 return;
             }
-            DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
+            DS3900H.SPIOpcodeTransmit(OpCode, 4, dataToDUT, out dataFromDUT);
             ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
             OpCode++;
             ReadWriteLogAddData(1, OpCode, dataFromDUT[1]);
@@ -617,7 +617,7 @@ namespace MAX35103EvKit
 
 
             // Confirm alphanumeric input 
-            hexInput = (String)(tempDataGrid[e.ColumnIndex, e.RowIndex].Value);
+            hexInput = tempDataGrid[e.ColumnIndex, e.RowIndex].Value as String;
             returnString = ValidateHexValue(hexInput, MAx32666SRAMAddressLength);
             if (returnString == "Valid")
             {

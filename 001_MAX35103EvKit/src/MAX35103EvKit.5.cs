@@ -644,9 +644,12 @@ namespace MAX35103EvKit
                     error |= !DS3900H.PinWrite(3, false);
 
                     // On a failed write the form stays offline and no registers are read until a
-                    // later device-change message finds the kit again.
+                    // later device-change message finds the kit again, so the status goes back to
+                    // the text that lets that message set the kit up.
                     if (error)
                     {
+                        ss_Status.Items[2].Text = "EV Kit not Detected!";
+                        ss_Status.Items[2].BackColor = red;
                         writeTOtxtStatus("Cannot write to EV Kit. Please Check your connections.\r\n");
                         return;
                     }

@@ -736,7 +736,7 @@ namespace MAX35103EvKit
             OpCode = 0x10;
             if (!GUIStarUP)
                 return;
-            string value = (string)FlashdataGridView[e.ColumnIndex, e.RowIndex].Value;
+            string value = FlashdataGridView[e.ColumnIndex, e.RowIndex].Value as string;
             check = ValidateHexValue(value, bytesMax);
             if (check == "Valid")
                 {
@@ -773,7 +773,7 @@ namespace MAX35103EvKit
         private string ValidateHexValue(string value, byte numBytes)
         {
             char[] buffer = new char[numBytes * 2]; string retString = "Valid";
-            if (value == null)
+            if (string.IsNullOrEmpty(value))
                 {
                 retString = "Empty Value";
                 return retString;

@@ -64,6 +64,11 @@ namespace TE02Graph
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                WaveCountFont?.Dispose();
+                HitFont?.Dispose();
+            }
             base.Dispose(disposing);
         }
 
