@@ -1,1176 +1,1012 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using CustomClasses;
+
 namespace MAX35103EvKit
 {
-    partial class MAX35103EvKit
+    public partial class MAX35103EvKit :Form
     {
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponentPart2()
-        {
-                        this.maximTabControl1.SelectedIndexChanged += new System.EventHandler(this.maximTabControl1_SelectedIndexChanged);
-        this.maximTabControl1.Deselected += new System.Windows.Forms.TabControlEventHandler(this.maximTabControl1_Deselected);
-        this.tabPage1.AutoScroll = true;
-        this.tabPage1.Controls.Add(this.maximTabControl2);
-        this.tabPage1.Controls.Add(this.Hit6WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.label2);
-        this.tabPage1.Controls.Add(this.NumberOfHitsComboBox);
-        this.tabPage1.Controls.Add(this.Hit5WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.Hit4WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.Hit3WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.Hit2WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.Hit1WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.Hit6waveSelectValue);
-        this.tabPage1.Controls.Add(this.Hit5waveSelectValue);
-        this.tabPage1.Controls.Add(this.t2WaveSelectortrackBar);
-        this.tabPage1.Controls.Add(this.t2waveSelectValue);
-        this.tabPage1.Controls.Add(this.Hit4waveSelectValue);
-        this.tabPage1.Controls.Add(this.Hit1waveSelectValue);
-        this.tabPage1.Controls.Add(this.Hit3waveSelectValue);
-        this.tabPage1.Controls.Add(this.Hit2waveSelectValue);
-        this.tabPage1.Controls.Add(this.Hit6label9);
-        this.tabPage1.Controls.Add(this.Hit5label8);
-        this.tabPage1.Controls.Add(this.Hit4label7);
-        this.tabPage1.Controls.Add(this.Hit3label6);
-        this.tabPage1.Controls.Add(this.Hit2label5);
-        this.tabPage1.Controls.Add(this.Hit1label4);
-        this.tabPage1.Controls.Add(this.label3);
-        this.tabPage1.Controls.Add(this.maximGroupBox2);
-        this.tabPage1.Controls.Add(this.maximGroupBox4);
-        this.tabPage1.Controls.Add(this.maximGroupBox13);
-        this.tabPage1.Location = new System.Drawing.Point(4, 25);
-        this.tabPage1.Name = "tabPage1";
-        this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-        this.tabPage1.Size = new System.Drawing.Size(1206, 523);
-        this.tabPage1.TabIndex = 0;
-        this.tabPage1.Text = "Time Of Flight ";
-        this.tabPage1.UseVisualStyleBackColor = true;
-        // 
-        // maximTabControl2
-        // 
-        this.maximTabControl2.Controls.Add(this.tabPage7);
-        this.maximTabControl2.Controls.Add(this.tabPage8);
-        this.maximTabControl2.Controls.Add(this.tabPage9);
-        this.maximTabControl2.Controls.Add(this.tabPage10);
-        this.maximTabControl2.Location = new System.Drawing.Point(0, 210);
-        this.maximTabControl2.Name = "maximTabControl2";
-        this.maximTabControl2.SelectedIndex = 0;
-        this.maximTabControl2.Size = new System.Drawing.Size(888, 310);
-        this.maximTabControl2.TabIndex = 59;
-        // 
-        // tabPage7
-        // 
-        this.tabPage7.Controls.Add(this.tableLayoutPanel2);
-        this.tabPage7.Controls.Add(this.TOFDIff_GridView);
-        this.tabPage7.Controls.Add(this.t1t2RatiosdataGridView);
-        this.tabPage7.Controls.Add(this.TOFResultsdataGridView);
-        this.tabPage7.Location = new System.Drawing.Point(4, 25);
-        this.tabPage7.Name = "tabPage7";
-        this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
-        this.tabPage7.Size = new System.Drawing.Size(880, 281);
-        this.tabPage7.TabIndex = 0;
-        this.tabPage7.Text = "Result Data ";
-        this.tabPage7.UseVisualStyleBackColor = true;
-        // 
-        // tableLayoutPanel2
-        // 
-        this.tableLayoutPanel2.ColumnCount = 2;
-        this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 140F));
-        this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-        this.tableLayoutPanel2.Controls.Add(this.OrangeCellsDescriptor, 0, 2);
-        this.tableLayoutPanel2.Controls.Add(this.NumberSTDdevSamplesNumericUpDown, 1, 1);
-        this.tableLayoutPanel2.Controls.Add(this.NumberAverageSamplesNumericUpDown, 1, 0);
-        this.tableLayoutPanel2.Controls.Add(this.label24, 0, 0);
-        this.tableLayoutPanel2.Controls.Add(this.label25, 0, 1);
-        this.tableLayoutPanel2.Location = new System.Drawing.Point(8, 168);
-        this.tableLayoutPanel2.Name = "tableLayoutPanel2";
-        this.tableLayoutPanel2.RowCount = 3;
-        this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-        this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-        this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-        this.tableLayoutPanel2.Size = new System.Drawing.Size(228, 96);
-        this.tableLayoutPanel2.TabIndex = 3;
-        // 
-        // OrangeCellsDescriptor
-        // 
-        this.OrangeCellsDescriptor.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-        this.OrangeCellsDescriptor.AutoSize = true;
-        this.tableLayoutPanel2.SetColumnSpan(this.OrangeCellsDescriptor, 2);
-        this.OrangeCellsDescriptor.Location = new System.Drawing.Point(13, 80);
-        this.OrangeCellsDescriptor.Name = "OrangeCellsDescriptor";
-        this.OrangeCellsDescriptor.Size = new System.Drawing.Size(202, 16);
-        this.OrangeCellsDescriptor.TabIndex = 58;
-        this.OrangeCellsDescriptor.Text = "Grey Cells Calculated in Software";
-        this.OrangeCellsDescriptor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-        // 
-        // NumberSTDdevSamplesNumericUpDown
-        // 
-        this.NumberSTDdevSamplesNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.None;
-        this.NumberSTDdevSamplesNumericUpDown.Font = new System.Drawing.Font("Arial", 8F);
-        this.NumberSTDdevSamplesNumericUpDown.Location = new System.Drawing.Point(146, 47);
-        this.NumberSTDdevSamplesNumericUpDown.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-        this.NumberSTDdevSamplesNumericUpDown.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-        this.NumberSTDdevSamplesNumericUpDown.Name = "NumberSTDdevSamplesNumericUpDown";
-        this.NumberSTDdevSamplesNumericUpDown.Size = new System.Drawing.Size(75, 20);
-        this.NumberSTDdevSamplesNumericUpDown.TabIndex = 58;
-        this.NumberSTDdevSamplesNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.NumberSTDdevSamplesNumericUpDown, "Valid Range: 1 to 1000");
-        this.NumberSTDdevSamplesNumericUpDown.Value = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-        this.NumberSTDdevSamplesNumericUpDown.ValueChanged += new System.EventHandler(this.NumberSTDdevSamplesNumericUpDown_ValueChanged);
-        // 
-        // NumberAverageSamplesNumericUpDown
-        // 
-        this.NumberAverageSamplesNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.None;
-        this.NumberAverageSamplesNumericUpDown.Font = new System.Drawing.Font("Arial", 8F);
-        this.NumberAverageSamplesNumericUpDown.Location = new System.Drawing.Point(146, 9);
-        this.NumberAverageSamplesNumericUpDown.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-        this.NumberAverageSamplesNumericUpDown.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-        this.NumberAverageSamplesNumericUpDown.Name = "NumberAverageSamplesNumericUpDown";
-        this.NumberAverageSamplesNumericUpDown.Size = new System.Drawing.Size(75, 20);
-        this.NumberAverageSamplesNumericUpDown.TabIndex = 58;
-        this.NumberAverageSamplesNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.NumberAverageSamplesNumericUpDown, "Valid Range: 1 to 1000");
-        this.NumberAverageSamplesNumericUpDown.Value = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-        this.NumberAverageSamplesNumericUpDown.ValueChanged += new System.EventHandler(this.NumberAverageSamplesNumericUpDown_ValueChanged);
-        // 
-        // label24
-        // 
-        this.label24.Anchor = System.Windows.Forms.AnchorStyles.Right;
-        this.label24.AutoSize = true;
-        this.label24.Location = new System.Drawing.Point(8, 3);
-        this.label24.Name = "label24";
-        this.label24.Size = new System.Drawing.Size(129, 32);
-        this.label24.TabIndex = 0;
-        this.label24.Text = "# of Samples for Averages Calculation";
-        this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // label25
-        // 
-        this.label25.Anchor = System.Windows.Forms.AnchorStyles.Right;
-        this.label25.AutoSize = true;
-        this.label25.Location = new System.Drawing.Point(11, 41);
-        this.label25.Name = "label25";
-        this.label25.Size = new System.Drawing.Size(126, 32);
-        this.label25.TabIndex = 1;
-        this.label25.Text = "# of Samples for Std Dev Calculation";
-        this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // TOFDIff_GridView
-        // 
-        this.TOFDIff_GridView.AllowUserToAddRows = false;
-        this.TOFDIff_GridView.AllowUserToDeleteRows = false;
-        this.TOFDIff_GridView.AllowUserToResizeColumns = false;
-        this.TOFDIff_GridView.AllowUserToResizeRows = false;
-        this.TOFDIff_GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        this.TOFDIff_GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Results,
-            this.dataGridViewTextBoxColumn8});
-        this.TOFDIff_GridView.Location = new System.Drawing.Point(248, 172);
-        this.TOFDIff_GridView.Name = "TOFDIff_GridView";
-        this.TOFDIff_GridView.ReadOnly = true;
-        this.TOFDIff_GridView.RowHeadersWidth = 152;
-        this.TOFDIff_GridView.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-        this.TOFDIff_GridView.Size = new System.Drawing.Size(304, 92);
-        this.TOFDIff_GridView.TabIndex = 1;
-        // 
-        // Results
-        // 
-        this.Results.HeaderText = "Results";
-        this.Results.Name = "Results";
-        this.Results.ReadOnly = true;
-        this.Results.Width = 105;
-        // 
-        // dataGridViewTextBoxColumn8
-        // 
-        this.dataGridViewTextBoxColumn8.HeaderText = "Units";
-        this.dataGridViewTextBoxColumn8.Name = "dataGridViewTextBoxColumn8";
-        this.dataGridViewTextBoxColumn8.ReadOnly = true;
-        this.dataGridViewTextBoxColumn8.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.dataGridViewTextBoxColumn8.Width = 45;
-        // 
-        // t1t2RatiosdataGridView
-        // 
-        this.t1t2RatiosdataGridView.AllowUserToAddRows = false;
-        this.t1t2RatiosdataGridView.AllowUserToDeleteRows = false;
-        this.t1t2RatiosdataGridView.AllowUserToResizeColumns = false;
-        this.t1t2RatiosdataGridView.AllowUserToResizeRows = false;
-        this.t1t2RatiosdataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        this.t1t2RatiosdataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.t1t2ratio,
-            this.t2tidealratio});
-        this.t1t2RatiosdataGridView.Location = new System.Drawing.Point(576, 184);
-        this.t1t2RatiosdataGridView.Name = "t1t2RatiosdataGridView";
-        this.t1t2RatiosdataGridView.ReadOnly = true;
-        this.t1t2RatiosdataGridView.RowHeadersWidth = 125;
-        this.t1t2RatiosdataGridView.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-        this.t1t2RatiosdataGridView.Size = new System.Drawing.Size(287, 70);
-        this.t1t2RatiosdataGridView.TabIndex = 2;
-        // 
-        // t1t2ratio
-        // 
-        this.t1t2ratio.HeaderText = "t1/t2";
-        this.t1t2ratio.Name = "t1t2ratio";
-        this.t1t2ratio.ReadOnly = true;
-        this.t1t2ratio.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.t1t2ratio.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.t1t2ratio.Width = 80;
-        // 
-        // t2tidealratio
-        // 
-        this.t2tidealratio.HeaderText = "t2/tideal";
-        this.t2tidealratio.Name = "t2tidealratio";
-        this.t2tidealratio.ReadOnly = true;
-        this.t2tidealratio.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.t2tidealratio.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.t2tidealratio.Width = 80;
-        // 
-        // TOFResultsdataGridView
-        // 
-        this.TOFResultsdataGridView.AllowUserToAddRows = false;
-        this.TOFResultsdataGridView.AllowUserToDeleteRows = false;
-        this.TOFResultsdataGridView.AllowUserToResizeColumns = false;
-        this.TOFResultsdataGridView.AllowUserToResizeRows = false;
-        this.TOFResultsdataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        this.TOFResultsdataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Hit1,
-            this.Hit2,
-            this.Hit3,
-            this.Hit4,
-            this.Hit5,
-            this.Hit6,
-            this.Average,
-            this.Units});
-        this.TOFResultsdataGridView.Location = new System.Drawing.Point(4, 20);
-        this.TOFResultsdataGridView.Name = "TOFResultsdataGridView";
-        this.TOFResultsdataGridView.ReadOnly = true;
-        this.TOFResultsdataGridView.RowHeadersWidth = 152;
-        this.TOFResultsdataGridView.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-        this.TOFResultsdataGridView.ShowEditingIcon = false;
-        this.TOFResultsdataGridView.Size = new System.Drawing.Size(864, 136);
-        this.TOFResultsdataGridView.TabIndex = 0;
-        // 
-        // Hit1
-        // 
-        this.Hit1.HeaderText = "Hit1";
-        this.Hit1.Name = "Hit1";
-        this.Hit1.ReadOnly = true;
-        this.Hit1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Hit1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Hit1.Width = 95;
-        // 
-        // Hit2
-        // 
-        this.Hit2.HeaderText = "Hit2";
-        this.Hit2.Name = "Hit2";
-        this.Hit2.ReadOnly = true;
-        this.Hit2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Hit2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Hit2.Width = 95;
-        // 
-        // Hit3
-        // 
-        this.Hit3.HeaderText = "Hit3";
-        this.Hit3.Name = "Hit3";
-        this.Hit3.ReadOnly = true;
-        this.Hit3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Hit3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Hit3.Width = 95;
-        // 
-        // Hit4
-        // 
-        this.Hit4.HeaderText = "Hit4";
-        this.Hit4.Name = "Hit4";
-        this.Hit4.ReadOnly = true;
-        this.Hit4.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Hit4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Hit4.Width = 95;
-        // 
-        // Hit5
-        // 
-        this.Hit5.HeaderText = "Hit5";
-        this.Hit5.Name = "Hit5";
-        this.Hit5.ReadOnly = true;
-        this.Hit5.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Hit5.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Hit5.Width = 95;
-        // 
-        // Hit6
-        // 
-        this.Hit6.HeaderText = "Hit6";
-        this.Hit6.Name = "Hit6";
-        this.Hit6.ReadOnly = true;
-        this.Hit6.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Hit6.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Hit6.Width = 95;
-        // 
-        // Average
-        // 
-        this.Average.HeaderText = "Average";
-        this.Average.Name = "Average";
-        this.Average.ReadOnly = true;
-        this.Average.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Average.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Average.Width = 95;
-        // 
-        // Units
-        // 
-        this.Units.HeaderText = "Units";
-        this.Units.Name = "Units";
-        this.Units.ReadOnly = true;
-        this.Units.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.Units.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-        this.Units.Width = 45;
-        // 
-        // tabPage8
-        // 
-        this.tabPage8.Controls.Add(this.pictureBox1);
-        this.tabPage8.Location = new System.Drawing.Point(4, 25);
-        this.tabPage8.Name = "tabPage8";
-        this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
-        this.tabPage8.Size = new System.Drawing.Size(880, 281);
-        this.tabPage8.TabIndex = 1;
-        this.tabPage8.Text = "Launch & Timing Graphic ";
-        this.tabPage8.UseVisualStyleBackColor = true;
-        // 
-        // pictureBox1
-        // 
-        this.pictureBox1.Image = global::MAX35103EvKit.Properties.Resources.ExamplePrelaunchTiming2;
-        this.pictureBox1.Location = new System.Drawing.Point(8, 8);
-        this.pictureBox1.Name = "pictureBox1";
-        this.pictureBox1.Size = new System.Drawing.Size(856, 252);
-        this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-        this.pictureBox1.TabIndex = 0;
-        this.pictureBox1.TabStop = false;
-        // 
-        // tabPage9
-        // 
-        this.tabPage9.Controls.Add(this.tE02GraphControl1);
-        this.tabPage9.Location = new System.Drawing.Point(4, 25);
-        this.tabPage9.Name = "tabPage9";
-        this.tabPage9.Size = new System.Drawing.Size(880, 281);
-        this.tabPage9.TabIndex = 2;
-        this.tabPage9.Text = "Receive Wave Config Graphic";
-        this.tabPage9.UseVisualStyleBackColor = true;
-        // 
-        // tE02GraphControl1
-        // 
-        this.tE02GraphControl1.GraphTitle = null;
-        this.tE02GraphControl1.HitEdgeType = TE02Graph.TE02GraphControl.eHitEdgeType.HitRisingEdge;
-        this.tE02GraphControl1.HitFont = new System.Drawing.Font("Arial", 7.75F);
-        this.tE02GraphControl1.Location = new System.Drawing.Point(0, 0);
-        this.tE02GraphControl1.Name = "tE02GraphControl1";
-        this.tE02GraphControl1.NumberOfWaves = 35;
-        this.tE02GraphControl1.NumberRingDownWaves = 4;
-        this.tE02GraphControl1.NumberRingUpWaves = 2;
-        this.tE02GraphControl1.PadOffsetForAxisBottom = 70;
-        this.tE02GraphControl1.PadOffsetForAxisLeft = 57;
-        this.tE02GraphControl1.PadOffsetForAxisRight = 0;
-        this.tE02GraphControl1.PadOffsetForAxisTop = 25;
-        this.tE02GraphControl1.Size = new System.Drawing.Size(880, 288);
-        this.tE02GraphControl1.T2WaveSelector = 5;
-        this.tE02GraphControl1.TabIndex = 0;
-        this.tE02GraphControl1.Text = "tE02GraphControl1";
-        this.tE02GraphControl1.ThresholdColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(200)))), ((int)(((byte)(50)))));
-        this.tE02GraphControl1.WaveColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(20)))), ((int)(((byte)(200)))));
-        this.tE02GraphControl1.WaveCountFont = new System.Drawing.Font("Arial", 7.75F);
-        // 
-        // tabPage10
-        // 
-        this.tabPage10.Controls.Add(this.maximGroupBox14);
-        this.tabPage10.Location = new System.Drawing.Point(4, 25);
-        this.tabPage10.Name = "tabPage10";
-        this.tabPage10.Padding = new System.Windows.Forms.Padding(3);
-        this.tabPage10.Size = new System.Drawing.Size(880, 281);
-        this.tabPage10.TabIndex = 3;
-        this.tabPage10.Text = "Data Stream ";
-        this.tabPage10.UseVisualStyleBackColor = true;
-        // 
-        // maximGroupBox14
-        // 
-        this.maximGroupBox14.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
-                    | System.Windows.Forms.AnchorStyles.Right)));
-        this.maximGroupBox14.BackgroundColor = System.Drawing.Color.White;
-        this.maximGroupBox14.Controls.Add(this.label46);
-        this.maximGroupBox14.Controls.Add(this.maximButton1);
-        this.maximGroupBox14.Controls.Add(this.textBox1);
-        this.maximGroupBox14.Location = new System.Drawing.Point(328, 8);
-        this.maximGroupBox14.Name = "maximGroupBox14";
-        this.maximGroupBox14.Size = new System.Drawing.Size(200, 264);
-        this.maximGroupBox14.TabIndex = 58;
-        this.maximGroupBox14.TabStop = false;
-        this.maximGroupBox14.Text = "maximGroupBox14";
-        this.maximGroupBox14.TitleEnable = false;
-        // 
-        // label46
-        // 
-        this.label46.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-        this.label46.AutoSize = true;
-        this.label46.Font = new System.Drawing.Font("Arial", 11.25F);
-        this.label46.Location = new System.Drawing.Point(8, 16);
-        this.label46.Name = "label46";
-        this.label46.Size = new System.Drawing.Size(100, 17);
-        this.label46.TabIndex = 6;
-        this.label46.Text = "TOF DIF Data";
-        // 
-        // maximButton1
-        // 
-        this.maximButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-        this.maximButton1.Location = new System.Drawing.Point(112, 16);
-        this.maximButton1.Name = "maximButton1";
-        this.maximButton1.Size = new System.Drawing.Size(81, 22);
-        this.maximButton1.TabIndex = 6;
-        this.maximButton1.Text = "Clear Log";
-        this.maximButton1.UseVisualStyleBackColor = true;
-        this.maximButton1.Visible = false;
-        // 
-        // textBox1
-        // 
-        this.textBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
-                    | System.Windows.Forms.AnchorStyles.Right)));
-        this.textBox1.BackColor = System.Drawing.Color.White;
-        this.textBox1.Font = new System.Drawing.Font("Arial", 9.75F);
-        this.textBox1.Location = new System.Drawing.Point(7, 40);
-        this.textBox1.Multiline = true;
-        this.textBox1.Name = "textBox1";
-        this.textBox1.ReadOnly = true;
-        this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-        this.textBox1.Size = new System.Drawing.Size(185, 217);
-        this.textBox1.TabIndex = 2;
-        this.textBox1.TabStop = false;
-        // 
-        // Hit6WaveSelectortrackBar
-        // 
-        this.Hit6WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.Hit6WaveSelectortrackBar.Location = new System.Drawing.Point(976, 216);
-        this.Hit6WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.Hit6WaveSelectortrackBar.Maximum = 63;
-        this.Hit6WaveSelectortrackBar.Minimum = 2;
-        this.Hit6WaveSelectortrackBar.Name = "Hit6WaveSelectortrackBar";
-        this.Hit6WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.Hit6WaveSelectortrackBar.TabIndex = 16;
-        this.Hit6WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.Hit6WaveSelectortrackBar.Value = 44;
-        this.Hit6WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.Hit6WaveSelectortrackBar_ValueChanged);
+        private TextBox txt_Status;
+        private MaximStyle.MaximStatusStrip ss_Status;
+        
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
 
-        // 
-        // label2
-        // 
-        this.label2.AutoSize = true;
-        this.label2.Location = new System.Drawing.Point(957, 92);
-        this.label2.Name = "label2";
-        this.label2.Size = new System.Drawing.Size(133, 16);
-        this.label2.TabIndex = 22;
-        this.label2.Text = "Number Of Wave Hits";
-        // 
-        // NumberOfHitsComboBox
-        // 
-        this.NumberOfHitsComboBox.FormattingEnabled = true;
-        this.NumberOfHitsComboBox.Items.AddRange(new object[] {
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6"});
-        this.NumberOfHitsComboBox.Location = new System.Drawing.Point(1096, 88);
-        this.NumberOfHitsComboBox.Name = "NumberOfHitsComboBox";
-        this.NumberOfHitsComboBox.Size = new System.Drawing.Size(32, 24);
-        this.NumberOfHitsComboBox.TabIndex = 21;
-        this.NumberOfHitsComboBox.Text = "6";
-        this.NumberOfHitsComboBox.SelectedIndexChanged += new System.EventHandler(this.NumberOfHitsComboBox_SelectionChangeCommitted);
-        this.NumberOfHitsComboBox.SelectionChangeCommitted += new System.EventHandler(this.NumberOfHitsComboBox_SelectionChangeCommitted);
-        // 
-        // Hit5WaveSelectortrackBar
-        // 
-        this.Hit5WaveSelectortrackBar.AutoSize = false;
-        this.Hit5WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.Hit5WaveSelectortrackBar.Location = new System.Drawing.Point(976, 196);
-        this.Hit5WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.Hit5WaveSelectortrackBar.Maximum = 62;
-        this.Hit5WaveSelectortrackBar.Minimum = 2;
-        this.Hit5WaveSelectortrackBar.Name = "Hit5WaveSelectortrackBar";
-        this.Hit5WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.Hit5WaveSelectortrackBar.TabIndex = 14;
-        this.Hit5WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.Hit5WaveSelectortrackBar.Value = 44;
-        this.Hit5WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.Hit5WaveSelectortrackBar_ValueChanged);
-        // 
-        // Hit4WaveSelectortrackBar
-        // 
-        this.Hit4WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.Hit4WaveSelectortrackBar.Location = new System.Drawing.Point(976, 176);
-        this.Hit4WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.Hit4WaveSelectortrackBar.Maximum = 61;
-        this.Hit4WaveSelectortrackBar.Minimum = 2;
-        this.Hit4WaveSelectortrackBar.Name = "Hit4WaveSelectortrackBar";
-        this.Hit4WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.Hit4WaveSelectortrackBar.TabIndex = 12;
-        this.Hit4WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.Hit4WaveSelectortrackBar.Value = 44;
-        this.Hit4WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.Hit4WaveSelectortrackBar_ValueChanged);
-        // 
-        // Hit3WaveSelectortrackBar
-        // 
-        this.Hit3WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.Hit3WaveSelectortrackBar.Location = new System.Drawing.Point(976, 156);
-        this.Hit3WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.Hit3WaveSelectortrackBar.Maximum = 60;
-        this.Hit3WaveSelectortrackBar.Minimum = 2;
-        this.Hit3WaveSelectortrackBar.Name = "Hit3WaveSelectortrackBar";
-        this.Hit3WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.Hit3WaveSelectortrackBar.TabIndex = 10;
-        this.Hit3WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.Hit3WaveSelectortrackBar.Value = 44;
-        this.Hit3WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.Hit3WaveSelectortrackBar_ValueChanged);
-        // 
-        // Hit2WaveSelectortrackBar
-        // 
-        this.Hit2WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.Hit2WaveSelectortrackBar.Location = new System.Drawing.Point(976, 136);
-        this.Hit2WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.Hit2WaveSelectortrackBar.Maximum = 59;
-        this.Hit2WaveSelectortrackBar.Minimum = 2;
-        this.Hit2WaveSelectortrackBar.Name = "Hit2WaveSelectortrackBar";
-        this.Hit2WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.Hit2WaveSelectortrackBar.TabIndex = 8;
-        this.Hit2WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.Hit2WaveSelectortrackBar.Value = 44;
-        this.Hit2WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.Hit2WaveSelectortrackBar_ValueChanged);
-        // 
-        // Hit1WaveSelectortrackBar
-        // 
-        this.Hit1WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.Hit1WaveSelectortrackBar.Location = new System.Drawing.Point(976, 116);
-        this.Hit1WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.Hit1WaveSelectortrackBar.Maximum = 58;
-        this.Hit1WaveSelectortrackBar.Minimum = 2;
-        this.Hit1WaveSelectortrackBar.Name = "Hit1WaveSelectortrackBar";
-        this.Hit1WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.Hit1WaveSelectortrackBar.TabIndex = 6;
-        this.Hit1WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.Hit1WaveSelectortrackBar.Value = 44;
-        this.Hit1WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.Hit1WaveSelectortrackBar_ValueChanged);
-        // 
-        // Hit6waveSelectValue
-        // 
-        this.Hit6waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.Hit6waveSelectValue.Location = new System.Drawing.Point(952, 216);
-        this.Hit6waveSelectValue.Name = "Hit6waveSelectValue";
-        this.Hit6waveSelectValue.ReadOnly = true;
-        this.Hit6waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.Hit6waveSelectValue.TabIndex = 15;
-        this.Hit6waveSelectValue.TabStop = false;
-        this.Hit6waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.Hit6waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // Hit5waveSelectValue
-        // 
-        this.Hit5waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.Hit5waveSelectValue.Location = new System.Drawing.Point(952, 196);
-        this.Hit5waveSelectValue.Name = "Hit5waveSelectValue";
-        this.Hit5waveSelectValue.ReadOnly = true;
-        this.Hit5waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.Hit5waveSelectValue.TabIndex = 13;
-        this.Hit5waveSelectValue.TabStop = false;
-        this.Hit5waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.Hit5waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // t2WaveSelectortrackBar
-        // 
-        this.t2WaveSelectortrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.t2WaveSelectortrackBar.Location = new System.Drawing.Point(976, 59);
-        this.t2WaveSelectortrackBar.Margin = new System.Windows.Forms.Padding(0);
-        this.t2WaveSelectortrackBar.Maximum = 57;
-        this.t2WaveSelectortrackBar.Minimum = 2;
-        this.t2WaveSelectortrackBar.Name = "t2WaveSelectortrackBar";
-        this.t2WaveSelectortrackBar.Size = new System.Drawing.Size(184, 45);
-        this.t2WaveSelectortrackBar.TabIndex = 4;
-        this.t2WaveSelectortrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.t2WaveSelectortrackBar.Value = 44;
-        this.t2WaveSelectortrackBar.ValueChanged += new System.EventHandler(this.t2WaveSelectortrackBar_ValueChanged);
-        // 
-        // t2waveSelectValue
-        // 
-        this.t2waveSelectValue.CausesValidation = false;
-        this.t2waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.t2waveSelectValue.Location = new System.Drawing.Point(952, 59);
-        this.t2waveSelectValue.Name = "t2waveSelectValue";
-        this.t2waveSelectValue.ReadOnly = true;
-        this.t2waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.t2waveSelectValue.TabIndex = 3;
-        this.t2waveSelectValue.TabStop = false;
-        this.t2waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.t2waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // Hit4waveSelectValue
-        // 
-        this.Hit4waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.Hit4waveSelectValue.Location = new System.Drawing.Point(952, 176);
-        this.Hit4waveSelectValue.Name = "Hit4waveSelectValue";
-        this.Hit4waveSelectValue.ReadOnly = true;
-        this.Hit4waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.Hit4waveSelectValue.TabIndex = 11;
-        this.Hit4waveSelectValue.TabStop = false;
-        this.Hit4waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.Hit4waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // Hit1waveSelectValue
-        // 
-        this.Hit1waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.Hit1waveSelectValue.Location = new System.Drawing.Point(952, 116);
-        this.Hit1waveSelectValue.Name = "Hit1waveSelectValue";
-        this.Hit1waveSelectValue.ReadOnly = true;
-        this.Hit1waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.Hit1waveSelectValue.TabIndex = 5;
-        this.Hit1waveSelectValue.TabStop = false;
-        this.Hit1waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.Hit1waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // Hit3waveSelectValue
-        // 
-        this.Hit3waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.Hit3waveSelectValue.Location = new System.Drawing.Point(952, 156);
-        this.Hit3waveSelectValue.Name = "Hit3waveSelectValue";
-        this.Hit3waveSelectValue.ReadOnly = true;
-        this.Hit3waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.Hit3waveSelectValue.TabIndex = 9;
-        this.Hit3waveSelectValue.TabStop = false;
-        this.Hit3waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.Hit3waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // Hit2waveSelectValue
-        // 
-        this.Hit2waveSelectValue.Cursor = System.Windows.Forms.Cursors.No;
-        this.Hit2waveSelectValue.Location = new System.Drawing.Point(952, 136);
-        this.Hit2waveSelectValue.Name = "Hit2waveSelectValue";
-        this.Hit2waveSelectValue.ReadOnly = true;
-        this.Hit2waveSelectValue.Size = new System.Drawing.Size(24, 22);
-        this.Hit2waveSelectValue.TabIndex = 7;
-        this.Hit2waveSelectValue.TabStop = false;
-        this.Hit2waveSelectValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.Hit2waveSelectValue, "Use Slider Bars to adjust the wave selections");
-        // 
-        // Hit6label9
-        // 
-        this.Hit6label9.AutoSize = true;
-        this.Hit6label9.Location = new System.Drawing.Point(921, 218);
-        this.Hit6label9.Name = "Hit6label9";
-        this.Hit6label9.Size = new System.Drawing.Size(35, 16);
-        this.Hit6label9.TabIndex = 29;
-        this.Hit6label9.Text = "Hit6:";
-        this.Hit6label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // Hit5label8
-        // 
-        this.Hit5label8.AutoSize = true;
-        this.Hit5label8.Location = new System.Drawing.Point(921, 198);
-        this.Hit5label8.Name = "Hit5label8";
-        this.Hit5label8.Size = new System.Drawing.Size(35, 16);
-        this.Hit5label8.TabIndex = 28;
-        this.Hit5label8.Text = "Hit5:";
-        this.Hit5label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // Hit4label7
-        // 
-        this.Hit4label7.AutoSize = true;
-        this.Hit4label7.Location = new System.Drawing.Point(921, 178);
-        this.Hit4label7.Name = "Hit4label7";
-        this.Hit4label7.Size = new System.Drawing.Size(35, 16);
-        this.Hit4label7.TabIndex = 27;
-        this.Hit4label7.Text = "Hit4:";
-        this.Hit4label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // Hit3label6
-        // 
-        this.Hit3label6.AutoSize = true;
-        this.Hit3label6.Location = new System.Drawing.Point(921, 158);
-        this.Hit3label6.Name = "Hit3label6";
-        this.Hit3label6.Size = new System.Drawing.Size(35, 16);
-        this.Hit3label6.TabIndex = 26;
-        this.Hit3label6.Text = "Hit3:";
-        this.Hit3label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // Hit2label5
-        // 
-        this.Hit2label5.AutoSize = true;
-        this.Hit2label5.Location = new System.Drawing.Point(921, 138);
-        this.Hit2label5.Name = "Hit2label5";
-        this.Hit2label5.Size = new System.Drawing.Size(35, 16);
-        this.Hit2label5.TabIndex = 25;
-        this.Hit2label5.Text = "Hit2:";
-        this.Hit2label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // Hit1label4
-        // 
-        this.Hit1label4.AutoSize = true;
-        this.Hit1label4.Location = new System.Drawing.Point(922, 118);
-        this.Hit1label4.Name = "Hit1label4";
-        this.Hit1label4.Size = new System.Drawing.Size(35, 16);
-        this.Hit1label4.TabIndex = 24;
-        this.Hit1label4.Text = "Hit1:";
-        this.Hit1label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // label3
-        // 
-        this.label3.AutoSize = true;
-        this.label3.Location = new System.Drawing.Point(933, 61);
-        this.label3.Name = "label3";
-        this.label3.Size = new System.Drawing.Size(23, 16);
-        this.label3.TabIndex = 23;
-        this.label3.Text = "t2:";
-        this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        // 
-        // maximGroupBox2
-        // 
-        this.maximGroupBox2.BackgroundColor = System.Drawing.Color.White;
-        this.maximGroupBox2.Controls.Add(this.tableLayoutPanel6);
-        this.maximGroupBox2.Controls.Add(this.MinSetWavebutton);
-        this.maximGroupBox2.Controls.Add(this.groupBox1);
-        this.maximGroupBox2.Controls.Add(this.groupBox4);
-        this.maximGroupBox2.Location = new System.Drawing.Point(893, 0);
-        this.maximGroupBox2.Name = "maximGroupBox2";
-        this.maximGroupBox2.Size = new System.Drawing.Size(288, 520);
-        this.maximGroupBox2.TabIndex = 20;
-        this.maximGroupBox2.TabStop = false;
-        this.maximGroupBox2.Text = "Receive Wave Config";
-        // 
-        // tableLayoutPanel6
-        // 
-        this.tableLayoutPanel6.ColumnCount = 3;
-        this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-        this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-        this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 128F));
-        this.tableLayoutPanel6.Controls.Add(this.maximRadioButton1, 0, 1);
-        this.tableLayoutPanel6.Controls.Add(this.StopPolarityFallingButton, 1, 1);
-        this.tableLayoutPanel6.Controls.Add(this.label8, 0, 0);
-        this.tableLayoutPanel6.Controls.Add(this.panel1, 2, 1);
-        this.tableLayoutPanel6.Controls.Add(this.label9, 2, 0);
-        this.tableLayoutPanel6.Location = new System.Drawing.Point(16, 472);
-        this.tableLayoutPanel6.Name = "tableLayoutPanel6";
-        this.tableLayoutPanel6.RowCount = 2;
-        this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 32.14286F));
-        this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 67.85714F));
-        this.tableLayoutPanel6.Size = new System.Drawing.Size(256, 56);
-        this.tableLayoutPanel6.TabIndex = 58;
-        // 
-        // maximRadioButton1
-        // 
-        this.maximRadioButton1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-        this.maximRadioButton1.AutoSize = true;
-        this.maximRadioButton1.Location = new System.Drawing.Point(6, 21);
-        this.maximRadioButton1.Name = "maximRadioButton1";
-        this.maximRadioButton1.Size = new System.Drawing.Size(51, 16);
-        this.maximRadioButton1.TabIndex = 34;
-        this.maximRadioButton1.TabStop = true;
-        this.maximRadioButton1.Text = "Rise";
-        this.maximRadioButton1.UseVisualStyleBackColor = true;
-        this.maximRadioButton1.CheckedChanged += new System.EventHandler(this.maximRadioButton1_CheckedChanged);
-        // 
-        // StopPolarityFallingButton
-        // 
-        this.StopPolarityFallingButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
-        this.StopPolarityFallingButton.AutoSize = true;
-        this.StopPolarityFallingButton.Location = new System.Drawing.Point(72, 21);
-        this.StopPolarityFallingButton.Name = "StopPolarityFallingButton";
-        this.StopPolarityFallingButton.Size = new System.Drawing.Size(45, 16);
-        this.StopPolarityFallingButton.TabIndex = 35;
-        this.StopPolarityFallingButton.TabStop = true;
-        this.StopPolarityFallingButton.Text = "Fall";
-        this.StopPolarityFallingButton.UseVisualStyleBackColor = true;
-        this.StopPolarityFallingButton.CheckedChanged += new System.EventHandler(this.StopPolarityFallingButton_CheckedChanged);
-        // 
-        // label8
-        // 
-        this.label8.Anchor = System.Windows.Forms.AnchorStyles.None;
-        this.label8.AutoSize = true;
-        this.tableLayoutPanel6.SetColumnSpan(this.label8, 2);
-        this.label8.Location = new System.Drawing.Point(22, 1);
-        this.label8.Name = "label8";
-        this.label8.Size = new System.Drawing.Size(83, 16);
-        this.label8.TabIndex = 36;
-        this.label8.Text = "Stop Polarity";
-        this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label8, "Defines the number of pulses to be launched from the pulse launcher during transmission");
-        // 
-        // panel1
-        // 
-        this.panel1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-        this.panel1.Controls.Add(this.VCCUpDown);
-        this.panel1.Controls.Add(this.label10);
-        this.panel1.Location = new System.Drawing.Point(152, 21);
-        this.panel1.Name = "panel1";
-        this.panel1.Size = new System.Drawing.Size(80, 24);
-        this.panel1.TabIndex = 58;
-        // 
-        // VCCUpDown
-        //         
-        this.VCCUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left;
-        this.VCCUpDown.DecimalPlaces = 2;
-        this.VCCUpDown.Increment = new decimal(new int[] {
-            1,
-            0,
-            0,
-            131072});
-        this.VCCUpDown.Location = new System.Drawing.Point(3, 1);
-        this.VCCUpDown.Maximum = new decimal(new int[] {
-            40,
-            0,
-            0,
-            65536});
-        this.VCCUpDown.Minimum = new decimal(new int[] {
-            20,
-            0,
-            0,
-            65536});
-        this.VCCUpDown.Name = "VCCUpDown";
-        this.VCCUpDown.Size = new System.Drawing.Size(56, 22);
-        this.VCCUpDown.TabIndex = 39;
-        this.VCCUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.VCCUpDown, "Valid Range: 2.0 to 4.0");
-        this.VCCUpDown.Value = new decimal(new int[] {
-            33,
-            0,
-            0,
-            65536});
-        this.VCCUpDown.ValueChanged += new System.EventHandler(this.VCCUpDown_ValueChanged);
-        // 
-        // label10
-        // 
-        this.label10.Anchor = System.Windows.Forms.AnchorStyles.None;
-        this.label10.AutoSize = true;
-        this.label10.Location = new System.Drawing.Point(59, 4);
-        this.label10.Name = "label10";
-        this.label10.Size = new System.Drawing.Size(17, 16);
-        this.label10.TabIndex = 41;
-        this.label10.Text = "V";
-        this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label10, "Defines the frequency of the clock signal used to drive the Pulse Launch signal");
-        // 
-        // label9
-        // 
-        this.label9.Anchor = System.Windows.Forms.AnchorStyles.None;
-        this.label9.AutoSize = true;
-        this.label9.Location = new System.Drawing.Point(172, 1);
-        this.label9.Name = "label9";
-        this.label9.Size = new System.Drawing.Size(39, 16);
-        this.label9.TabIndex = 40;
-        this.label9.Text = "VCC:";
-        this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label9, "User must enter current state of VCC in order to the Offset calculations to be relavent");
-        // 
-        // MinSetWavebutton
-        // 
-        this.MinSetWavebutton.Location = new System.Drawing.Point(160, 36);
-        this.MinSetWavebutton.Name = "MinSetWavebutton";
-        this.MinSetWavebutton.Size = new System.Drawing.Size(75, 23);
-        this.MinSetWavebutton.TabIndex = 19;
-        this.MinSetWavebutton.Text = "Min Values";
-        this.toolTip1.SetToolTip(this.MinSetWavebutton, "Set all Wave Selects to their minimum Valid Value");
-        this.MinSetWavebutton.UseVisualStyleBackColor = true;
-        this.MinSetWavebutton.Click += new System.EventHandler(this.MinSetWavebutton_Click);
-        // 
-        // groupBox1
-        // 
-        this.groupBox1.Controls.Add(this.groupBox2);
-        this.groupBox1.Controls.Add(this.CMPOffDntextBox);
-        this.groupBox1.Controls.Add(this.CMPOffReturnDntextBox);
-        this.groupBox1.Controls.Add(this.CMPOffsetDntrackBar);
-        this.groupBox1.Controls.Add(this.CMPOffsetReturnDntrackBar);
-        this.groupBox1.Controls.Add(this.groupBox3);
-        this.groupBox1.Location = new System.Drawing.Point(8, 262);
-        this.groupBox1.Name = "groupBox1";
-        this.groupBox1.Size = new System.Drawing.Size(272, 208);
-        this.groupBox1.TabIndex = 42;
-        this.groupBox1.TabStop = false;
-        this.groupBox1.Text = "Comparator Offsets";
-        // 
-        // groupBox2
-        // 
-        this.groupBox2.Controls.Add(this.label12);
-        this.groupBox2.Controls.Add(this.label11);
-        this.groupBox2.Controls.Add(this.CMPOffsetReturnUptrackBar);
-        this.groupBox2.Controls.Add(this.CMPOffReturnUptextBox);
-        this.groupBox2.Controls.Add(this.CMPOffUptextBox);
-        this.groupBox2.Controls.Add(this.CMPOffsetUptrackBar);
-        this.groupBox2.Location = new System.Drawing.Point(8, 16);
-        this.groupBox2.Name = "groupBox2";
-        this.groupBox2.Size = new System.Drawing.Size(128, 184);
-        this.groupBox2.TabIndex = 43;
-        this.groupBox2.TabStop = false;
-        this.groupBox2.Text = "Upstream";
-        // 
-        // label12
-        // 
-        this.label12.AutoSize = true;
-        this.label12.Location = new System.Drawing.Point(72, 139);
-        this.label12.Name = "label12";
-        this.label12.Size = new System.Drawing.Size(46, 16);
-        this.label12.TabIndex = 46;
-        this.label12.Text = "Return";
-        this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label12, "Defines the frequency of the clock signal used to drive the Pulse Launch signal");
-        // 
-        // label11
-        // 
-        this.label11.AutoSize = true;
-        this.label11.Location = new System.Drawing.Point(2, 139);
-        this.label11.Name = "label11";
-        this.label11.Size = new System.Drawing.Size(72, 16);
-        this.label11.TabIndex = 55;
-        this.label11.Text = "Early Edge";
-        this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label11, "Defines the frequency of the clock signal used to drive the Pulse Launch signal");
-        // 
-        // CMPOffsetReturnUptrackBar
-        // 
-        this.CMPOffsetReturnUptrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.CMPOffsetReturnUptrackBar.Location = new System.Drawing.Point(72, 16);
-        this.CMPOffsetReturnUptrackBar.Maximum = 127;
-        this.CMPOffsetReturnUptrackBar.Minimum = -128;
-        this.CMPOffsetReturnUptrackBar.Name = "CMPOffsetReturnUptrackBar";
-        this.CMPOffsetReturnUptrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-        this.CMPOffsetReturnUptrackBar.Size = new System.Drawing.Size(45, 128);
-        this.CMPOffsetReturnUptrackBar.TabIndex = 44;
-        this.CMPOffsetReturnUptrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.CMPOffsetReturnUptrackBar.Value = 5;
-        this.CMPOffsetReturnUptrackBar.ValueChanged += new System.EventHandler(this.CMPOffsetReturnUptrackBar_ValueChanged);
-        // 
-        // CMPOffReturnUptextBox
-        // 
-        this.CMPOffReturnUptextBox.Cursor = System.Windows.Forms.Cursors.No;
-        this.CMPOffReturnUptextBox.Location = new System.Drawing.Point(68, 156);
-        this.CMPOffReturnUptextBox.Name = "CMPOffReturnUptextBox";
-        this.CMPOffReturnUptextBox.ReadOnly = true;
-        this.CMPOffReturnUptextBox.Size = new System.Drawing.Size(56, 22);
-        this.CMPOffReturnUptextBox.TabIndex = 45;
-        this.CMPOffReturnUptextBox.TabStop = false;
-        this.CMPOffReturnUptextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.CMPOffReturnUptextBox, "Calculated Comparator offsets based upon input VCC value below.");
-        // 
-        // CMPOffUptextBox
-        // 
-        this.CMPOffUptextBox.Cursor = System.Windows.Forms.Cursors.No;
-        this.CMPOffUptextBox.Location = new System.Drawing.Point(10, 156);
-        this.CMPOffUptextBox.Name = "CMPOffUptextBox";
-        this.CMPOffUptextBox.ReadOnly = true;
-        this.CMPOffUptextBox.Size = new System.Drawing.Size(56, 22);
-        this.CMPOffUptextBox.TabIndex = 42;
-        this.CMPOffUptextBox.TabStop = false;
-        this.CMPOffUptextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.CMPOffUptextBox, "Calculated Comparator offsets based upon input VCC value below.");
-        // 
-        // CMPOffsetUptrackBar
-        // 
-        this.CMPOffsetUptrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.CMPOffsetUptrackBar.Location = new System.Drawing.Point(16, 16);
-        this.CMPOffsetUptrackBar.Maximum = 127;
-        this.CMPOffsetUptrackBar.Name = "CMPOffsetUptrackBar";
-        this.CMPOffsetUptrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-        this.CMPOffsetUptrackBar.Size = new System.Drawing.Size(45, 128);
-        this.CMPOffsetUptrackBar.TabIndex = 37;
-        this.CMPOffsetUptrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.CMPOffsetUptrackBar.Value = 5;
-        this.CMPOffsetUptrackBar.ValueChanged += new System.EventHandler(this.CMPOffsetUptrackBar_ValueChanged);
-        // 
-        // CMPOffDntextBox
-        // 
-        this.CMPOffDntextBox.Cursor = System.Windows.Forms.Cursors.No;
-        this.CMPOffDntextBox.Location = new System.Drawing.Point(142, 172);
-        this.CMPOffDntextBox.Name = "CMPOffDntextBox";
-        this.CMPOffDntextBox.ReadOnly = true;
-        this.CMPOffDntextBox.Size = new System.Drawing.Size(56, 22);
-        this.CMPOffDntextBox.TabIndex = 48;
-        this.CMPOffDntextBox.TabStop = false;
-        this.CMPOffDntextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.CMPOffDntextBox, "Calculated Comparator offsets based upon input VCC value below.");
-        // 
-        // CMPOffReturnDntextBox
-        // 
-        this.CMPOffReturnDntextBox.Cursor = System.Windows.Forms.Cursors.No;
-        this.CMPOffReturnDntextBox.Location = new System.Drawing.Point(200, 172);
-        this.CMPOffReturnDntextBox.Name = "CMPOffReturnDntextBox";
-        this.CMPOffReturnDntextBox.ReadOnly = true;
-        this.CMPOffReturnDntextBox.Size = new System.Drawing.Size(56, 22);
-        this.CMPOffReturnDntextBox.TabIndex = 50;
-        this.CMPOffReturnDntextBox.TabStop = false;
-        this.CMPOffReturnDntextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.toolTip1.SetToolTip(this.CMPOffReturnDntextBox, "Calculated Comparator offsets based upon input VCC value below.");
-        // 
-        // CMPOffsetDntrackBar
-        // 
-        this.CMPOffsetDntrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.CMPOffsetDntrackBar.Location = new System.Drawing.Point(147, 30);
-        this.CMPOffsetDntrackBar.Maximum = 127;
-        this.CMPOffsetDntrackBar.Name = "CMPOffsetDntrackBar";
-        this.CMPOffsetDntrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-        this.CMPOffsetDntrackBar.Size = new System.Drawing.Size(45, 128);
-        this.CMPOffsetDntrackBar.TabIndex = 47;
-        this.CMPOffsetDntrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.CMPOffsetDntrackBar.Value = 5;
-        this.CMPOffsetDntrackBar.ValueChanged += new System.EventHandler(this.CMPOffsetDntrackBar_ValueChanged);
-        // 
-        // CMPOffsetReturnDntrackBar
-        // 
-        this.CMPOffsetReturnDntrackBar.BackColor = System.Drawing.SystemColors.Window;
-        this.CMPOffsetReturnDntrackBar.Location = new System.Drawing.Point(205, 30);
-        this.CMPOffsetReturnDntrackBar.Maximum = 127;
-        this.CMPOffsetReturnDntrackBar.Minimum = -128;
-        this.CMPOffsetReturnDntrackBar.Name = "CMPOffsetReturnDntrackBar";
-        this.CMPOffsetReturnDntrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-        this.CMPOffsetReturnDntrackBar.Size = new System.Drawing.Size(45, 128);
-        this.CMPOffsetReturnDntrackBar.TabIndex = 49;
-        this.CMPOffsetReturnDntrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
-        this.CMPOffsetReturnDntrackBar.Value = 5;
-        this.CMPOffsetReturnDntrackBar.ValueChanged += new System.EventHandler(this.CMPOffsetReturnDntrackBar_ValueChanged);
-        // 
-        // groupBox3
-        // 
-        this.groupBox3.Controls.Add(this.label13);
-        this.groupBox3.Controls.Add(this.label14);
-        this.groupBox3.Location = new System.Drawing.Point(136, 16);
-        this.groupBox3.Name = "groupBox3";
-        this.groupBox3.Size = new System.Drawing.Size(128, 184);
-        this.groupBox3.TabIndex = 57;
-        this.groupBox3.TabStop = false;
-        this.groupBox3.Text = "Downstream";
-        // 
-        // label13
-        // 
-        this.label13.AutoSize = true;
-        this.label13.Location = new System.Drawing.Point(72, 139);
-        this.label13.Name = "label13";
-        this.label13.Size = new System.Drawing.Size(46, 16);
-        this.label13.TabIndex = 51;
-        this.label13.Text = "Return";
-        this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label13, "Defines the frequency of the clock signal used to drive the Pulse Launch signal");
-        // 
-        // label14
-        // 
-        this.label14.AutoSize = true;
-        this.label14.Location = new System.Drawing.Point(0, 139);
-        this.label14.Name = "label14";
-        this.label14.Size = new System.Drawing.Size(72, 16);
-        this.label14.TabIndex = 56;
-        this.label14.Text = "Early Edge";
-        this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.toolTip1.SetToolTip(this.label14, "Defines the frequency of the clock signal used to drive the Pulse Launch signal");
-        // 
-        // groupBox4
-        // 
-        this.groupBox4.Controls.Add(this.label4);
-        this.groupBox4.Location = new System.Drawing.Point(8, 24);
-        this.groupBox4.Name = "groupBox4";
-        this.groupBox4.Size = new System.Drawing.Size(272, 240);
-        this.groupBox4.TabIndex = 42;
-        this.groupBox4.TabStop = false;
-        this.groupBox4.Text = "Wave Selection";
-        // 
-        // label4
-        // 
-        this.label4.AutoSize = true;
-        this.label4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
-        this.label4.Location = new System.Drawing.Point(34, 18);
-        this.label4.Name = "label4";
-        this.label4.Size = new System.Drawing.Size(51, 16);
-        this.label4.TabIndex = 30;
-        this.label4.Text = "Wave#";
-        // 
-        // maximGroupBox4
-        // 
-        this.maximGroupBox4.BackgroundColor = System.Drawing.Color.White;
-        this.maximGroupBox4.Controls.Add(this.maximGroupBox6);
-        this.maximGroupBox4.Controls.Add(this.maximGroupBox5);
-        this.maximGroupBox4.Controls.Add(this.label16);
-        this.maximGroupBox4.Controls.Add(this.TOFDutyCyclecomboBox);
-        this.maximGroupBox4.Location = new System.Drawing.Point(10, 2);
-        this.maximGroupBox4.Name = "maximGroupBox4";
-        this.maximGroupBox4.Size = new System.Drawing.Size(288, 198);
-        this.maximGroupBox4.TabIndex = 55;
-        this.maximGroupBox4.TabStop = false;
-        this.maximGroupBox4.Text = "TOF Commands";
-        // 
-        // maximGroupBox6
-        // 
-        this.maximGroupBox6.BackgroundColor = System.Drawing.Color.White;
-        this.maximGroupBox6.Controls.Add(this.TOFCommandRepititionmaximButton);
-        this.maximGroupBox6.Controls.Add(this.label23);
-        this.maximGroupBox6.Controls.Add(this.TOFRepiteIntervalnumericUpDown);
-        this.maximGroupBox6.Controls.Add(this.label22);
-        this.maximGroupBox6.Controls.Add(this.RepiteCommandSelectdomainUpDown);
-        this.maximGroupBox6.Controls.Add(this.label21);
-        this.maximGroupBox6.Location = new System.Drawing.Point(104, 27);
-        this.maximGroupBox6.Name = "maximGroupBox6";
-        this.maximGroupBox6.Size = new System.Drawing.Size(176, 128);
-        this.maximGroupBox6.TabIndex = 1;
-        this.maximGroupBox6.TabStop = false;
-        this.maximGroupBox6.Text = "Command Repetition";
-        // 
-        // TOFCommandRepititionmaximButton
-        // 
-        this.TOFCommandRepititionmaximButton.Location = new System.Drawing.Point(46, 100);
-        this.TOFCommandRepititionmaximButton.Name = "TOFCommandRepititionmaximButton";
-        this.TOFCommandRepititionmaximButton.Size = new System.Drawing.Size(75, 23);
-        this.TOFCommandRepititionmaximButton.TabIndex = 55;
-        this.TOFCommandRepititionmaximButton.Text = "Start";
-        this.toolTip1.SetToolTip(this.TOFCommandRepititionmaximButton, "Start and Stop a Software driven command send and data retrieve at the specified r" +
-        "ate");
-        this.TOFCommandRepititionmaximButton.UseVisualStyleBackColor = true;
-        this.TOFCommandRepititionmaximButton.Click += new System.EventHandler(this.TOFCommandRepititionmaximButton_Click);
-        // 
-        // label23
-        // 
-        this.label23.AutoSize = true;
-        this.label23.Location = new System.Drawing.Point(116, 71);
-        this.label23.Name = "label23";
-        this.label23.Size = new System.Drawing.Size(59, 16);
-        this.label23.TabIndex = 58;
-        this.label23.Text = "Seconds";
-        // 
-        // TOFRepiteIntervalnumericUpDown
-        // 
-        this.TOFRepiteIntervalnumericUpDown.DecimalPlaces = 2;
-        this.TOFRepiteIntervalnumericUpDown.Increment = new decimal(new int[] {
-            1,
-            0,
-            0,
-            131072});
-        this.TOFRepiteIntervalnumericUpDown.Location = new System.Drawing.Point(52, 68);
-        this.TOFRepiteIntervalnumericUpDown.Maximum = new decimal(new int[] {
-            10,
-            0,
-            0,
-            0});
-        this.TOFRepiteIntervalnumericUpDown.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            131072});
-        this.TOFRepiteIntervalnumericUpDown.Name = "TOFRepiteIntervalnumericUpDown";
+#region Auto Generated
+#region System_Generated
+        /// <summary>
+        /// Owns the tooltip and both timers, so disposing it releases them.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private MenuStrip menuStrip1;
+        private ToolStripMenuItem fileToolStripMenuItem;
+        private ToolStripMenuItem saveConfigToolStripMenuItem;
+        private ToolStripMenuItem loadConfigToolStripMenuItem;
+        private ToolStripMenuItem tsm_exit;
+        private ToolStripMenuItem helpToolStripMenuItem;
+        private ToolStripMenuItem tsm_about;
+
+        /// <summary>
+        /// Layout suspension and BeginInit on many controls stay open when this body ends; the
+        /// Initialize methods called at its end continue that setup.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.txt_Status = new System.Windows.Forms.TextBox();
+            this.ss_Status = new MaximStyle.MaximStatusStrip();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveConfigToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadConfigToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_exit = new System.Windows.Forms.ToolStripMenuItem();
+            this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDOControlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDOTimedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDOOnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDOOffToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TransnferToFlashToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.resetCommandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.initializeCommandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.calibrateCommandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.test2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.disableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.comparatorModeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.uPDownDirectionModeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.interruptPinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.disableToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.enableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kHzOutPinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enableToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.enableToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.watchDogPinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.disableToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.enableToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_about = new System.Windows.Forms.ToolStripMenuItem();
+            this.btn_Clear = new MaximStyle.MaximButton();
+            this.maximGroupBox1 = new MaximStyle.MaximGroupBox();
+            this.StatusLogEnablemaximListCheckBox = new MaximStyle.MaximCheckBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.maximTabControl1 = new MaximStyle.MaximTabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.maximTabControl2 = new MaximStyle.MaximTabControl();
+            this.tabPage7 = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.OrangeCellsDescriptor = new System.Windows.Forms.Label();
+            this.NumberSTDdevSamplesNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.NumberAverageSamplesNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.TOFDIff_GridView = new System.Windows.Forms.DataGridView();
+            this.Results = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.t1t2RatiosdataGridView = new System.Windows.Forms.DataGridView();
+            this.t1t2ratio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.t2tidealratio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TOFResultsdataGridView = new System.Windows.Forms.DataGridView();
+            this.Hit1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Hit2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Hit3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Hit4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Hit5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Hit6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Average = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Units = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tabPage8 = new System.Windows.Forms.TabPage();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.tabPage9 = new System.Windows.Forms.TabPage();
+            this.tE02GraphControl1 = new TE02Graph.TE02GraphControl();
+            this.tabPage10 = new System.Windows.Forms.TabPage();
+            this.maximGroupBox14 = new MaximStyle.MaximGroupBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.maximButton1 = new MaximStyle.MaximButton();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.Hit6WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.label2 = new System.Windows.Forms.Label();
+            this.NumberOfHitsComboBox = new System.Windows.Forms.ComboBox();
+            this.Hit5WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.Hit4WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.Hit3WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.Hit2WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.Hit1WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.Hit6waveSelectValue = new System.Windows.Forms.TextBox();
+            this.Hit5waveSelectValue = new System.Windows.Forms.TextBox();
+            this.t2WaveSelectortrackBar = new System.Windows.Forms.TrackBar();
+            this.t2waveSelectValue = new System.Windows.Forms.TextBox();
+            this.Hit4waveSelectValue = new System.Windows.Forms.TextBox();
+            this.Hit1waveSelectValue = new System.Windows.Forms.TextBox();
+            this.Hit3waveSelectValue = new System.Windows.Forms.TextBox();
+            this.Hit2waveSelectValue = new System.Windows.Forms.TextBox();
+            this.Hit6label9 = new System.Windows.Forms.Label();
+            this.Hit5label8 = new System.Windows.Forms.Label();
+            this.Hit4label7 = new System.Windows.Forms.Label();
+            this.Hit3label6 = new System.Windows.Forms.Label();
+            this.Hit2label5 = new System.Windows.Forms.Label();
+            this.Hit1label4 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.maximGroupBox2 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
+            this.maximRadioButton1 = new MaximStyle.MaximRadioButton();
+            this.StopPolarityFallingButton = new MaximStyle.MaximRadioButton();
+            this.label8 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.VCCUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.MinSetWavebutton = new MaximStyle.MaximButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.CMPOffsetReturnUptrackBar = new System.Windows.Forms.TrackBar();
+            this.CMPOffReturnUptextBox = new System.Windows.Forms.TextBox();
+            this.CMPOffUptextBox = new System.Windows.Forms.TextBox();
+            this.CMPOffsetUptrackBar = new System.Windows.Forms.TrackBar();
+            this.CMPOffDntextBox = new System.Windows.Forms.TextBox();
+            this.CMPOffReturnDntextBox = new System.Windows.Forms.TextBox();
+            this.CMPOffsetDntrackBar = new System.Windows.Forms.TrackBar();
+            this.CMPOffsetReturnDntrackBar = new System.Windows.Forms.TrackBar();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.maximGroupBox4 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox6 = new MaximStyle.MaximGroupBox();
+            this.TOFCommandRepititionmaximButton = new MaximStyle.MaximButton();
+            this.label23 = new System.Windows.Forms.Label();
+            this.TOFRepiteIntervalnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label22 = new System.Windows.Forms.Label();
+            this.RepiteCommandSelectdomainUpDown = new System.Windows.Forms.DomainUpDown();
+            this.label21 = new System.Windows.Forms.Label();
+            this.maximGroupBox5 = new MaximStyle.MaximGroupBox();
+            this.TOF_UpmaximButton = new MaximStyle.MaximButton();
+            this.TOF_DiffmaximButton = new MaximStyle.MaximButton();
+            this.TOF_DownmaximButton = new MaximStyle.MaximButton();
+            this.label16 = new System.Windows.Forms.Label();
+            this.TOFDutyCyclecomboBox = new System.Windows.Forms.ComboBox();
+            this.maximGroupBox13 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
+            this.ClockSettlingcomboBox = new System.Windows.Forms.ComboBox();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.TOFMeasureDelayUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label19 = new System.Windows.Forms.Label();
+            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.TimeoutcomboBox = new System.Windows.Forms.ComboBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.BiasChargeTimecomboBox = new System.Windows.Forms.ComboBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.PulseLaunchSizenumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.label36 = new System.Windows.Forms.Label();
+            this.T2ccThermometer1 = new CustomClasses.CCThermometer();
+            this.maximGroupBox53 = new MaximStyle.MaximGroupBox();
+            this.RatiosAndTempsdataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.maximGroupBox52 = new MaximStyle.MaximGroupBox();
+            this.TemperatureResultsdataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.T1ccThermometer = new CustomClasses.CCThermometer();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.RTDRefResistornumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
+            this.GreyTEMPCellDescriptor = new System.Windows.Forms.Label();
+            this.TEMPNumberSTDdevSamplesNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.TEMPNumberAverageSamplesNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.maximGroupBox8 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox9 = new MaximStyle.MaximGroupBox();
+            this.TEMPCommandRepititionmaximButton = new MaximStyle.MaximButton();
+            this.label29 = new System.Windows.Forms.Label();
+            this.TEMPRepiteIntervalnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label31 = new System.Windows.Forms.Label();
+            this.maximGroupBox10 = new MaximStyle.MaximGroupBox();
+            this.TemperatureCommandmaximButton = new MaximStyle.MaximButton();
+            this.maximGroupBox7 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.TemperaturePortcomboBox = new System.Windows.Forms.ComboBox();
+            this.PreambleTemperaturecomboBox = new System.Windows.Forms.ComboBox();
+            this.PortCyclecomboBox = new System.Windows.Forms.ComboBox();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.maximGroupBox15 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox35 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox41 = new MaximStyle.MaximGroupBox();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.maximGroupBox36 = new MaximStyle.MaximGroupBox();
+            this.Hund0WD_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Hund1WD_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.maximGroupBox37 = new MaximStyle.MaximGroupBox();
+            this.Sec0WD_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Sec1WD_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.maximGroupBox34 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox42 = new MaximStyle.MaximGroupBox();
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
+            this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.maximGroupBox30 = new MaximStyle.MaximGroupBox();
+            this.Min0Alarm_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Min1Alarm_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.AmPm24HrAlarmLabel = new System.Windows.Forms.Label();
+            this.maximGroupBox29 = new MaximStyle.MaximGroupBox();
+            this.Hour0Alarm_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Hour1Alarm_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.maximGroupBox33 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel14 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.AmPm24HrLabel = new System.Windows.Forms.Label();
+            this.maximGroupBox16 = new MaximStyle.MaximGroupBox();
+            this.Hour0_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Hour1_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.maximGroupBox17 = new MaximStyle.MaximGroupBox();
+            this.Min0_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Min1_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.maximGroupBox18 = new MaximStyle.MaximGroupBox();
+            this.Sec0_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.Sec1_ccFifteenSegment = new CustomClasses.CCFifteenSegment();
+            this.DateDisplaytoUserLabel = new System.Windows.Forms.Label();
+            this.maximGroupBox19 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox38 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
+            this.SendWatchDogmaximButton = new MaximStyle.MaximButton();
+            this.label50 = new System.Windows.Forms.Label();
+            this.maximGroupBox39 = new MaximStyle.MaximGroupBox();
+            this.WatchDogAlarmSecnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.maximGroupBox40 = new MaximStyle.MaximGroupBox();
+            this.WatchDogAlarmHundnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.ClearWDFlagmaximButton = new MaximStyle.MaximButton();
+            this.maximGroupBox28 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel15 = new System.Windows.Forms.TableLayoutPanel();
+            this.SendAlarmValue = new MaximStyle.MaximButton();
+            this.ClearAlarmBitmaximButton = new MaximStyle.MaximButton();
+            this.label47 = new System.Windows.Forms.Label();
+            this.maximGroupBox31 = new MaximStyle.MaximGroupBox();
+            this.SetRTCAlarmHournumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.maximGroupBox32 = new MaximStyle.MaximGroupBox();
+            this.SetRTCAlarmMinnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.RTDAlarmHourModedomainUpDown = new System.Windows.Forms.DomainUpDown();
+            this.AlarmControlcomboBox = new System.Windows.Forms.ComboBox();
+            this.maximGroupBox23 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel13 = new System.Windows.Forms.TableLayoutPanel();
+            this.maximGroupBox27 = new MaximStyle.MaximGroupBox();
+            this.SetRTCHundrethsnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.maximGroupBox26 = new MaximStyle.MaximGroupBox();
+            this.SetRTCSecondnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.maximGroupBox24 = new MaximStyle.MaximGroupBox();
+            this.SetRTCHournumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.maximGroupBox25 = new MaximStyle.MaximGroupBox();
+            this.SetRTCMinnumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.RTDHourModedomainUpDown = new System.Windows.Forms.DomainUpDown();
+            this.SendTimeRTCmaximButton = new MaximStyle.MaximButton();
+            this.maximGroupBox22 = new MaximStyle.MaximGroupBox();
+            this.monthCalendar1 = new System.Windows.Forms.MonthCalendar();
+            this.SetRTCCurrentCPUmaximButton = new MaximStyle.MaximButton();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.mCB_8XSample = new MaximStyle.MaximCheckBox();
+            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
+            this.maximGroupBox50 = new MaximStyle.MaximGroupBox();
+            this.dataGridView1TODFIFFAverage2dataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn15 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.maximGroupBox49 = new MaximStyle.MaximGroupBox();
+            this.dataGridView1TODFIFFAverage3dataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn16 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn18 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn19 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.maximGroupBox48 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.INTValueOfPoll = new System.Windows.Forms.Label();
+            this.InteruptPolTimelabel = new System.Windows.Forms.Label();
+            this.maximGroupBox47 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel18 = new System.Windows.Forms.TableLayoutPanel();
+            this.EVTContinuousOpmaximCheckBox = new MaximStyle.MaximCheckBox();
+            this.ContinuousInterruptEVTMmaximCheckBox = new MaximStyle.MaximCheckBox();
+            this.maximGroupBox46 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel16 = new System.Windows.Forms.TableLayoutPanel();
+            this.label55 = new System.Windows.Forms.Label();
+            this.HaltCMDmaximButton = new MaximStyle.MaximButton();
+            this.label54 = new System.Windows.Forms.Label();
+            this.EVTMG1maximButton = new MaximStyle.MaximButton();
+            this.EVTMG2maximButton = new MaximStyle.MaximButton();
+            this.EVTMG3maximButton = new MaximStyle.MaximButton();
+            this.label53 = new System.Windows.Forms.Label();
+            this.maximGroupBox45 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.CalibrationPeriodUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.CalibrationUsagemaximCheckBox = new MaximStyle.MaximCheckBox();
+            this.CalibrationConfigcomboBox = new System.Windows.Forms.ComboBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.maximGroupBox44 = new MaximStyle.MaximGroupBox();
+            this.numericUpDown6 = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown5 = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown4 = new System.Windows.Forms.NumericUpDown();
+            this.button1 = new System.Windows.Forms.Button();
+            this.TODFIFFAveragedataGridView = new System.Windows.Forms.DataGridView();
+            this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TOF_DIFF = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.maximGroupBox43 = new MaximStyle.MaximGroupBox();
+            this.TODFIFFAverage1dataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.maximGroupBox11 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel10 = new System.Windows.Forms.TableLayoutPanel();
+            this.label42 = new System.Windows.Forms.Label();
+            this.TempMeasurementFreqcomboBox = new System.Windows.Forms.ComboBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.TempMeasurementscomboBox = new System.Windows.Forms.ComboBox();
+            this.maximGroupBox12 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
+            this.TOFDiffMeasurementFreqcomboBox = new System.Windows.Forms.ComboBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.TOFDiffMeasurementscomboBox = new System.Windows.Forms.ComboBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.ccScrollingGraph1 = new CustomClasses.CCGraph.CCScrollingGraph();
+            this.maximGroupBox55 = new MaximStyle.MaximGroupBox();
+            this.DataGraphSelectcomboBox = new System.Windows.Forms.ComboBox();
+            this.maximGroupBox54 = new MaximStyle.MaximGroupBox();
+            this.maximButton2 = new MaximStyle.MaximButton();
+            this.DataPointGraphtextBoxTEMP = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.ClearDataLogmaximButton = new MaximStyle.MaximButton();
+            this.DataPointGraphtextBox = new System.Windows.Forms.TextBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.GraphingTempUnitSelectdomainUpDown = new System.Windows.Forms.DomainUpDown();
+            this.DataLogDisplayTEMPdataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewCheckBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GraphinSelDNmaximButton = new MaximStyle.MaximButton();
+            this.GraphinSelUPmaximButton = new MaximStyle.MaximButton();
+            this.DataLogDisplaydataGridView = new System.Windows.Forms.DataGridView();
+            this.Display = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Series = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel12 = new System.Windows.Forms.TableLayoutPanel();
+            this.CurrentCellAddresslabel = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.maximGroupBox21 = new MaximStyle.MaximGroupBox();
+            this.ReadFlashAllmaximButton = new MaximStyle.MaximButton();
+            this.maximGroupBox20 = new MaximStyle.MaximGroupBox();
+            this.EraseAllFlashmaximButton = new MaximStyle.MaximButton();
+            this.SelectedPagelabel = new System.Windows.Forms.Label();
+            this.ErasePageFlashmaximButton = new MaximStyle.MaximButton();
+            this.PageErasenumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.FlashdataGridView = new System.Windows.Forms.DataGridView();
+            this.Column0 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColumnA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColumnE = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column0E = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tabPage11 = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel17 = new System.Windows.Forms.TableLayoutPanel();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.RegistersdataGridView = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn20 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label56 = new System.Windows.Forms.Label();
+            this.RegistersdataGridView4 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn23 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RegistersdataGridView2 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn21 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RegistersdataGridView3 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn22 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ReadAllSRAMmaximButton = new MaximStyle.MaximButton();
+            this.ReadStatusmaximButton = new MaximStyle.MaximButton();
+            this.process1 = new System.Diagnostics.Process();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.ShowLargeDataAccessmaximCheckBox1 = new MaximStyle.MaximCheckBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.ReadResgisterButton = new MaximStyle.MaximButton();
+            this.pictureBox15 = new System.Windows.Forms.PictureBox();
+            this.pictureBox14 = new System.Windows.Forms.PictureBox();
+            this.pictureBox8 = new System.Windows.Forms.PictureBox();
+            this.pictureBox9 = new System.Windows.Forms.PictureBox();
+            this.pictureBox10 = new System.Windows.Forms.PictureBox();
+            this.pictureBox11 = new System.Windows.Forms.PictureBox();
+            this.pictureBox12 = new System.Windows.Forms.PictureBox();
+            this.pictureBox13 = new System.Windows.Forms.PictureBox();
+            this.pictureBox16 = new System.Windows.Forms.PictureBox();
+            this.pictureBox17 = new System.Windows.Forms.PictureBox();
+            this.pictureBox18 = new System.Windows.Forms.PictureBox();
+            this.pictureBox19 = new System.Windows.Forms.PictureBox();
+            this.pictureBox6 = new System.Windows.Forms.PictureBox();
+            this.maximGroupBox3 = new MaximStyle.MaximGroupBox();
+            this.ReadWriteLogEnablemaximListCheckBox = new MaximStyle.MaximCheckBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.ReadWriteLogClearButton = new MaximStyle.MaximButton();
+            this.ReadWriteLog = new System.Windows.Forms.TextBox();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.timerEventTiming = new System.Windows.Forms.Timer(this.components);
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.maximGroupBox51 = new MaximStyle.MaximGroupBox();
+            this.tableLayoutPanel19 = new System.Windows.Forms.TableLayoutPanel();
+            this.label60 = new System.Windows.Forms.Label();
+            this.menuStrip1.SuspendLayout();
+            this.maximGroupBox1.SuspendLayout();
+            this.maximTabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.maximTabControl2.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            this.tableLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NumberSTDdevSamplesNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NumberAverageSamplesNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TOFDIff_GridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.t1t2RatiosdataGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TOFResultsdataGridView)).BeginInit();
+            this.tabPage8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.tabPage9.SuspendLayout();
+            this.tabPage10.SuspendLayout();
+            this.maximGroupBox14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Hit6WaveSelectortrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Hit5WaveSelectortrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Hit4WaveSelectortrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Hit3WaveSelectortrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Hit2WaveSelectortrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Hit1WaveSelectortrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.t2WaveSelectortrackBar)).BeginInit();
+            this.maximGroupBox2.SuspendLayout();
+            this.tableLayoutPanel6.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.VCCUpDown)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.CMPOffsetReturnUptrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CMPOffsetUptrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CMPOffsetDntrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CMPOffsetReturnDntrackBar)).BeginInit();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.maximGroupBox4.SuspendLayout();
+            this.maximGroupBox6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TOFRepiteIntervalnumericUpDown)).BeginInit();
+            this.maximGroupBox5.SuspendLayout();
+            this.maximGroupBox13.SuspendLayout();
+            this.tableLayoutPanel7.SuspendLayout();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TOFMeasureDelayUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PulseLaunchSizenumericUpDown)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.maximGroupBox53.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.RatiosAndTempsdataGridView)).BeginInit();
+            this.maximGroupBox52.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TemperatureResultsdataGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RTDRefResistornumericUpDown)).BeginInit();
+            this.tableLayoutPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TEMPNumberSTDdevSamplesNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TEMPNumberAverageSamplesNumericUpDown)).BeginInit();
+            this.maximGroupBox8.SuspendLayout();
+            this.maximGroupBox9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TEMPRepiteIntervalnumericUpDown)).BeginInit();
+            this.maximGroupBox10.SuspendLayout();
+            this.maximGroupBox7.SuspendLayout();
+            this.tableLayoutPanel3.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.maximGroupBox15.SuspendLayout();
+            this.maximGroupBox35.SuspendLayout();
+            this.maximGroupBox41.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            this.maximGroupBox36.SuspendLayout();
+            this.maximGroupBox37.SuspendLayout();
+            this.maximGroupBox34.SuspendLayout();
+            this.maximGroupBox42.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+            this.maximGroupBox30.SuspendLayout();
+            this.maximGroupBox29.SuspendLayout();
+            this.maximGroupBox33.SuspendLayout();
+            this.tableLayoutPanel14.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.maximGroupBox16.SuspendLayout();
+            this.maximGroupBox17.SuspendLayout();
+            this.maximGroupBox18.SuspendLayout();
+            this.maximGroupBox19.SuspendLayout();
+            this.maximGroupBox38.SuspendLayout();
+            this.tableLayoutPanel11.SuspendLayout();
+            this.maximGroupBox39.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.WatchDogAlarmSecnumericUpDown)).BeginInit();
+            this.maximGroupBox40.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.WatchDogAlarmHundnumericUpDown)).BeginInit();
+            this.maximGroupBox28.SuspendLayout();
+            this.tableLayoutPanel15.SuspendLayout();
+            this.maximGroupBox31.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SetRTCAlarmHournumericUpDown)).BeginInit();
+            this.maximGroupBox32.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SetRTCAlarmMinnumericUpDown)).BeginInit();
+            this.maximGroupBox23.SuspendLayout();
+            this.tableLayoutPanel13.SuspendLayout();
+            this.maximGroupBox27.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SetRTCHundrethsnumericUpDown)).BeginInit();
+            this.maximGroupBox26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SetRTCSecondnumericUpDown)).BeginInit();
+            this.maximGroupBox24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SetRTCHournumericUpDown)).BeginInit();
+            this.maximGroupBox25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SetRTCMinnumericUpDown)).BeginInit();
+            this.maximGroupBox22.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.maximGroupBox50.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1TODFIFFAverage2dataGridView)).BeginInit();
+            this.maximGroupBox49.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1TODFIFFAverage3dataGridView)).BeginInit();
+            this.maximGroupBox48.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.maximGroupBox47.SuspendLayout();
+            this.tableLayoutPanel18.SuspendLayout();
+            this.maximGroupBox46.SuspendLayout();
+            this.tableLayoutPanel16.SuspendLayout();
+            this.maximGroupBox45.SuspendLayout();
+            this.tableLayoutPanel9.SuspendLayout();
+            this.panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.CalibrationPeriodUpDown)).BeginInit();
+            this.maximGroupBox44.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TODFIFFAveragedataGridView)).BeginInit();
+            this.maximGroupBox43.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TODFIFFAverage1dataGridView)).BeginInit();
+            this.maximGroupBox11.SuspendLayout();
+            this.tableLayoutPanel10.SuspendLayout();
+            this.maximGroupBox12.SuspendLayout();
+            this.tableLayoutPanel8.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.maximGroupBox55.SuspendLayout();
+            this.maximGroupBox54.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.DataLogDisplayTEMPdataGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DataLogDisplaydataGridView)).BeginInit();
+            this.tabPage5.SuspendLayout();
+            this.tableLayoutPanel12.SuspendLayout();
+            this.maximGroupBox21.SuspendLayout();
+            this.maximGroupBox20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PageErasenumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlashdataGridView)).BeginInit();
+            this.tabPage11.SuspendLayout();
+            this.tableLayoutPanel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.RegistersdataGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RegistersdataGridView4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RegistersdataGridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RegistersdataGridView3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
+            this.maximGroupBox3.SuspendLayout();
+            this.maximGroupBox51.SuspendLayout();
+            this.tableLayoutPanel19.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // txt_Status
+            // 
+            this.txt_Status.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.txt_Status.BackColor = System.Drawing.Color.White;
+            this.txt_Status.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_Status.Location = new System.Drawing.Point(7, 32);
+            this.txt_Status.Multiline = true;
+            this.txt_Status.Name = "txt_Status";
+            this.txt_Status.ReadOnly = true;
+            this.txt_Status.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txt_Status.Size = new System.Drawing.Size(505, 103);
+            this.txt_Status.TabIndex = 2;
+            this.txt_Status.TabStop = false;
+            this.txt_Status.TextChanged += new System.EventHandler(this.txt_Status_TextChanged);
+            // 
+            // ss_Status
+            // 
+            this.ss_Status.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ss_Status.Location = new System.Drawing.Point(0, 719);
+            this.ss_Status.Name = "ss_Status";
+            this.ss_Status.Padding = new System.Windows.Forms.Padding(1, 0, 12, 0);
+            this.ss_Status.Size = new System.Drawing.Size(1216, 22);
+            this.ss_Status.TabIndex = 4;
+            this.ss_Status.Text = "maximStatusStrip1";
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem,
+            this.deviceToolStripMenuItem,
+            this.optionsToolStripMenuItem,
+            this.helpToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Padding = new System.Windows.Forms.Padding(5, 2, 0, 2);
+            this.menuStrip1.Size = new System.Drawing.Size(1216, 24);
+            this.menuStrip1.TabIndex = 5;
+            this.menuStrip1.Text = "menuStrip1";
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.saveConfigToolStripMenuItem,
+            this.saveAsToolStripMenuItem,
+            this.loadConfigToolStripMenuItem,
+            this.tsm_exit});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
+            this.fileToolStripMenuItem.Text = "&File";
+            // 
+            // saveConfigToolStripMenuItem
+            // 
+            this.saveConfigToolStripMenuItem.Name = "saveConfigToolStripMenuItem";
+            this.saveConfigToolStripMenuItem.Size = new System.Drawing.Size(175, 22);
+            this.saveConfigToolStripMenuItem.Text = "&Save Config";
+            this.saveConfigToolStripMenuItem.Click += new System.EventHandler(this.saveConfigToolStripMenuItem_Click);
+            // 
+            // saveAsToolStripMenuItem
+            // 
+            this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
+            this.saveAsToolStripMenuItem.Size = new System.Drawing.Size(175, 22);
+            this.saveAsToolStripMenuItem.Text = "&Save Config As...";
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
+            // 
+            // loadConfigToolStripMenuItem
+            // 
+            this.loadConfigToolStripMenuItem.Name = "loadConfigToolStripMenuItem";
+            this.loadConfigToolStripMenuItem.Size = new System.Drawing.Size(175, 22);
+            this.loadConfigToolStripMenuItem.Text = "&Load Config";
+            this.loadConfigToolStripMenuItem.Click += new System.EventHandler(this.loadConfigToolStripMenuItem_Click);
+            // 
+            // tsm_exit
+            // 
+            this.tsm_exit.Name = "tsm_exit";
+            this.tsm_exit.Size = new System.Drawing.Size(175, 22);
+            this.tsm_exit.Text = "E&xit";
+            this.tsm_exit.Click += new System.EventHandler(this.tsm_exit_Click);
+            // 
+            // deviceToolStripMenuItem
+            // 
+            this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lDOControlToolStripMenuItem,
+            this.TransnferToFlashToolStripMenuItem,
+            this.resetCommandToolStripMenuItem,
+            this.initializeCommandToolStripMenuItem,
+            this.calibrateCommandToolStripMenuItem});
+            this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
+            this.deviceToolStripMenuItem.Size = new System.Drawing.Size(155, 20);
+            this.deviceToolStripMenuItem.Text = "&Send Device Command";
+            this.deviceToolStripMenuItem.DropDownOpened += new System.EventHandler(this.deviceToolStripMenuItem_DropDownOpened);
+            // 
+            // lDOControlToolStripMenuItem
+            // 
+            this.lDOControlToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lDOTimedToolStripMenuItem,
+            this.lDOOnToolStripMenuItem,
+            this.lDOOffToolStripMenuItem});
+            this.lDOControlToolStripMenuItem.Name = "lDOControlToolStripMenuItem";
+            this.lDOControlToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+            this.lDOControlToolStripMenuItem.Text = "LDO Control Commands";
+            this.lDOControlToolStripMenuItem.ToolTipText = "In order to access the FLASH memory the internal low-dropout voltage regulator mus" +
+    "t be enabled";
+            // 
+            // lDOTimedToolStripMenuItem
+            // 
+            this.lDOTimedToolStripMenuItem.Name = "lDOTimedToolStripMenuItem";
+            this.lDOTimedToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.lDOTimedToolStripMenuItem.Text = "LDO Timed Command";
+            this.lDOTimedToolStripMenuItem.ToolTipText = "By sending the LDO_TIMED command prior to a FLASH access command the LDO will be " +
+    "enabled and disabled fter the FLASH command";
+            this.lDOTimedToolStripMenuItem.Click += new System.EventHandler(this.lDOTimedToolStripMenuItem_Click);
+            // 
+            // lDOOnToolStripMenuItem
+            // 
+            this.lDOOnToolStripMenuItem.Name = "lDOOnToolStripMenuItem";
+            this.lDOOnToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.lDOOnToolStripMenuItem.Text = "LDO On Command";
+            this.lDOOnToolStripMenuItem.ToolTipText = "Enables the LDO until the LDO_OFF command is sent";
+            this.lDOOnToolStripMenuItem.Click += new System.EventHandler(this.lDOOnToolStripMenuItem_Click);
+            // 
+            // lDOOffToolStripMenuItem
+            // 
+            this.lDOOffToolStripMenuItem.Name = "lDOOffToolStripMenuItem";
+            this.lDOOffToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.lDOOffToolStripMenuItem.Text = "LDO Off Command";
+            this.lDOOffToolStripMenuItem.ToolTipText = "Disables the LDO";
+            this.lDOOffToolStripMenuItem.Click += new System.EventHandler(this.lDOOffToolStripMenuItem_Click);
+            // 
+            // TransnferToFlashToolStripMenuItem
+            // 
+            this.TransnferToFlashToolStripMenuItem.Name = "TransnferToFlashToolStripMenuItem";
+            this.TransnferToFlashToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+            this.TransnferToFlashToolStripMenuItem.Text = "Transfer Config to FLASH Command";
+            this.TransnferToFlashToolStripMenuItem.Click += new System.EventHandler(this.TransnferToFlashToolStripMenuItem_Click);
+            // 
+            // resetCommandToolStripMenuItem
+            // 
+            this.resetCommandToolStripMenuItem.Name = "resetCommandToolStripMenuItem";
+            this.resetCommandToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+            this.resetCommandToolStripMenuItem.Text = "Reset Command";
+            this.resetCommandToolStripMenuItem.ToolTipText = "Performs the same function as a Power On Reset";
+            this.resetCommandToolStripMenuItem.Click += new System.EventHandler(this.resetCommandToolStripMenuItem_Click);
+            // 
+            // initializeCommandToolStripMenuItem
+            // 
+            this.initializeCommandToolStripMenuItem.Name = "initializeCommandToolStripMenuItem";
+            this.initializeCommandToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+            this.initializeCommandToolStripMenuItem.Text = "Initialize Command";
+            this.initializeCommandToolStripMenuItem.ToolTipText = "Must be executed after all configuration of the device is complete";
+            this.initializeCommandToolStripMenuItem.Click += new System.EventHandler(this.initializeCommandToolStripMenuItem_Click);
+            // 
+            // calibrateCommandToolStripMenuItem
+            // 
+            this.calibrateCommandToolStripMenuItem.Name = "calibrateCommandToolStripMenuItem";
+            this.calibrateCommandToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+            this.calibrateCommandToolStripMenuItem.Text = "Calibrate Command";
+            this.calibrateCommandToolStripMenuItem.ToolTipText = "Click to send the Calibrate Command. The current value of Calibration Results regi" +
+    "sters are displayed here.";
+            this.calibrateCommandToolStripMenuItem.Click += new System.EventHandler(this.calibrateCommandToolStripMenuItem_Click);
+            // 
+            // optionsToolStripMenuItem
+            // 
+            this.optionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.test2ToolStripMenuItem,
+            this.interruptPinToolStripMenuItem,
+            this.kHzOutPinToolStripMenuItem,
+            this.watchDogPinToolStripMenuItem});
+            this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
+            this.optionsToolStripMenuItem.Size = new System.Drawing.Size(88, 20);
+            this.optionsToolStripMenuItem.Text = "&Device Pins";
+            this.optionsToolStripMenuItem.DropDownOpened += new System.EventHandler(this.optionsToolStripMenuItem_Click);
+            // 
+            // test2ToolStripMenuItem
+            // 
+            this.test2ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.disableToolStripMenuItem,
+            this.comparatorModeToolStripMenuItem,
+            this.uPDownDirectionModeToolStripMenuItem});
+            this.test2ToolStripMenuItem.Name = "test2ToolStripMenuItem";
+            this.test2ToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
+            this.test2ToolStripMenuItem.Text = "&Comparator/UP_DN Pin";
+            // 
+            // disableToolStripMenuItem
+            // 
+            this.disableToolStripMenuItem.Name = "disableToolStripMenuItem";
+            this.disableToolStripMenuItem.Size = new System.Drawing.Size(221, 22);
+            this.disableToolStripMenuItem.Text = "&Disable";
+            this.disableToolStripMenuItem.Click += new System.EventHandler(this.disableToolStripMenuItem_Click);
+            // 
+            // comparatorModeToolStripMenuItem
+            // 
+            this.comparatorModeToolStripMenuItem.Name = "comparatorModeToolStripMenuItem";
+            this.comparatorModeToolStripMenuItem.Size = new System.Drawing.Size(221, 22);
+            this.comparatorModeToolStripMenuItem.Text = "&Comparator Mode";
+            this.comparatorModeToolStripMenuItem.Click += new System.EventHandler(this.comparatorModeToolStripMenuItem_Click);
+            // 
+            // uPDownDirectionModeToolStripMenuItem
+            // 
+            this.uPDownDirectionModeToolStripMenuItem.Name = "uPDownDirectionModeToolStripMenuItem";
+            this.uPDownDirectionModeToolStripMenuItem.Size = new System.Drawing.Size(221, 22);
+            this.uPDownDirectionModeToolStripMenuItem.Text = "&UP Down Direction Mode";
+            this.uPDownDirectionModeToolStripMenuItem.Click += new System.EventHandler(this.uPDownDirectionModeToolStripMenuItem_Click);
+            // 
+            // interruptPinToolStripMenuItem
+            // 
+            this.interruptPinToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.disableToolStripMenuItem1,
+            this.enableToolStripMenuItem});
+            this.interruptPinToolStripMenuItem.Name = "interruptPinToolStripMenuItem";
+            this.interruptPinToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
+            this.interruptPinToolStripMenuItem.Text = "&Interrupt Pin";
+            // 
+            // disableToolStripMenuItem1
+            // 
+            this.disableToolStripMenuItem1.Name = "disableToolStripMenuItem1";
+            this.disableToolStripMenuItem1.Size = new System.Drawing.Size(119, 22);
+            this.disableToolStripMenuItem1.Text = "&Disable";
+            this.disableToolStripMenuItem1.Click += new System.EventHandler(this.disableToolStripMenuItem1_Click);
+            // 
+            // enableToolStripMenuItem
+            // 
+            this.enableToolStripMenuItem.Name = "enableToolStripMenuItem";
+            this.enableToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.enableToolStripMenuItem.Text = "&Enable";
+            this.enableToolStripMenuItem.Click += new System.EventHandler(this.enableToolStripMenuItem_Click);
+            // 
+            // kHzOutPinToolStripMenuItem
+            // 
+            this.kHzOutPinToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.enableToolStripMenuItem1,
+            this.enableToolStripMenuItem2});
+            this.kHzOutPinToolStripMenuItem.Name = "kHzOutPinToolStripMenuItem";
+            this.kHzOutPinToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
+            this.kHzOutPinToolStripMenuItem.Text = "&32KHz Out Pin";
+            // 
+            // enableToolStripMenuItem1
+            // 
+            this.enableToolStripMenuItem1.Name = "enableToolStripMenuItem1";
+            this.enableToolStripMenuItem1.Size = new System.Drawing.Size(119, 22);
+            this.enableToolStripMenuItem1.Text = "&Disable";
+            this.enableToolStripMenuItem1.Click += new System.EventHandler(this.enableToolStripMenuItem1_Click);
+            // 
+            // enableToolStripMenuItem2
+            // 
+            this.enableToolStripMenuItem2.Name = "enableToolStripMenuItem2";
+            this.enableToolStripMenuItem2.Size = new System.Drawing.Size(119, 22);
+            this.enableToolStripMenuItem2.Text = "&Enable";
+            this.enableToolStripMenuItem2.Click += new System.EventHandler(this.enableToolStripMenuItem2_Click);
+            // 
+            // watchDogPinToolStripMenuItem
+            // 
+            this.watchDogPinToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.disableToolStripMenuItem2,
+            this.enableToolStripMenuItem3});
+            this.watchDogPinToolStripMenuItem.Name = "watchDogPinToolStripMenuItem";
+            this.watchDogPinToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
+            this.watchDogPinToolStripMenuItem.Text = "&Watchdog";
+            // 
+            // disableToolStripMenuItem2
+            // 
+            this.disableToolStripMenuItem2.Name = "disableToolStripMenuItem2";
+            this.disableToolStripMenuItem2.Size = new System.Drawing.Size(119, 22);
+            this.disableToolStripMenuItem2.Text = "&Disable";
+            this.disableToolStripMenuItem2.Click += new System.EventHandler(this.disableToolStripMenuItem2_Click);
+            // 
+            // enableToolStripMenuItem3
+            // 
+            this.enableToolStripMenuItem3.Name = "enableToolStripMenuItem3";
+            this.enableToolStripMenuItem3.Size = new System.Drawing.Size(119, 22);
+            this.enableToolStripMenuItem3.Text = "&Enable";
+            this.enableToolStripMenuItem3.Click += new System.EventHandler(this.enableToolStripMenuItem3_Click);
+            // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsm_about});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(46, 20);
+            this.helpToolStripMenuItem.Text = "&Help";
+            // 
+            // tsm_about
+            // 
+            this.tsm_about.Name = "tsm_about";
+            this.tsm_about.Size = new System.Drawing.Size(122, 22);
+            this.tsm_about.Text = "About...";
+            this.tsm_about.Click += new System.EventHandler(this.tsm_about_Click);
+            // 
+            // btn_Clear
+            // 
+            this.btn_Clear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_Clear.Location = new System.Drawing.Point(431, 5);
+            this.btn_Clear.Name = "btn_Clear";
+            this.btn_Clear.Size = new System.Drawing.Size(81, 22);
+            this.btn_Clear.TabIndex = 6;
+            this.btn_Clear.Text = "Clear Log";
+            this.btn_Clear.UseVisualStyleBackColor = true;
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
+            // 
+            // maximGroupBox1
+            // 
+            this.maximGroupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.maximGroupBox1.BackgroundColor = System.Drawing.Color.White;
+            this.maximGroupBox1.Controls.Add(this.StatusLogEnablemaximListCheckBox);
+            this.maximGroupBox1.Controls.Add(this.label1);
+            this.maximGroupBox1.Controls.Add(this.btn_Clear);
+            this.maximGroupBox1.Controls.Add(this.txt_Status);
+            this.maximGroupBox1.Location = new System.Drawing.Point(8, 576);
+            this.maximGroupBox1.Name = "maximGroupBox1";
+            this.maximGroupBox1.Size = new System.Drawing.Size(520, 142);
+            this.maximGroupBox1.TabIndex = 9;
+            this.maximGroupBox1.TabStop = false;
+            this.maximGroupBox1.Text = "maximGroupBox1";
+            this.maximGroupBox1.TitleEnable = false;
+            // 
+            // StatusLogEnablemaximListCheckBox
+            // 
+            this.StatusLogEnablemaximListCheckBox.AutoSize = true;
+            this.StatusLogEnablemaximListCheckBox.Checked = true;
+            this.StatusLogEnablemaximListCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.StatusLogEnablemaximListCheckBox.Location = new System.Drawing.Point(96, 8);
+            this.StatusLogEnablemaximListCheckBox.Name = "StatusLogEnablemaximListCheckBox";
+            this.StatusLogEnablemaximListCheckBox.Size = new System.Drawing.Size(63, 16);
+            this.StatusLogEnablemaximListCheckBox.TabIndex = 7;
+            this.StatusLogEnablemaximListCheckBox.Text = "Enable";
+            this.StatusLogEnablemaximListCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.label1.Location = new System.Drawing.Point(7, 8);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(71, 16);
+            this.label1.TabIndex = 6;
+            this.label1.Text = "Status Log";
+            // 
+            // maximTabControl1
+            // 
+            this.maximTabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.maximTabControl1.Controls.Add(this.tabPage1);
+            this.maximTabControl1.Controls.Add(this.tabPage2);
+            this.maximTabControl1.Controls.Add(this.tabPage6);
+            this.maximTabControl1.Controls.Add(this.tabPage3);
+            this.maximTabControl1.Controls.Add(this.tabPage4);
+            this.maximTabControl1.Controls.Add(this.tabPage5);
+            this.maximTabControl1.Controls.Add(this.tabPage11);
+            this.maximTabControl1.Location = new System.Drawing.Point(0, 24);
+            this.maximTabControl1.Name = "maximTabControl1";
+            this.maximTabControl1.SelectedIndex = 0;
+            this.maximTabControl1.Size = new System.Drawing.Size(1214, 552);
+            this.maximTabControl1.TabIndex = 10;
+            this.InitializeTimeOfFlightControls();
+            this.InitializeTimingAndTemperatureControls();
+            this.InitializeRealTimeClockControls();
+            this.InitializeEventTimingControls();
+            this.InitializeDataLogFlashAndRegisterControls();
+            this.InitializeTimersAndForm();
         }
+#endregion
+#endregion
     }
 }

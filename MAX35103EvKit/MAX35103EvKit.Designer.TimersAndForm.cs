@@ -5,7 +5,7 @@ namespace MAX35103EvKit
         /// <summary>
         /// Must run last, because it ends batched layout and initialization for every control.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeTimersAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAX35103EvKit));
             this.ReadWriteLog.TabIndex = 2;

@@ -14,12 +14,12 @@ namespace MAX35103EvKit
 {
     public partial class MAX35103EvKit : Form
     {
-        #region Component Designer Part 6
+        #region Windows Form Designer generated code
         /// <summary>
         /// Flash grid shows eight four-digit words per row; column headers step by byte offset 2,
         /// 00 through 0E.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeDataLogFlashAndRegisterControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAX35103EvKit));
 

@@ -17,7 +17,7 @@ namespace MAX35103EvKit
         /// <summary>
         /// Decimal arrays keep the scale in bits 16-23: {50,0,0,131072} is 0.50.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeTimingAndTemperatureControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAX35103EvKit));
             this.TOFRepiteIntervalnumericUpDown.Size = new System.Drawing.Size(64, 22);

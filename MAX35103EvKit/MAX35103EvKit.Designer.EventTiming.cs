@@ -3,7 +3,7 @@ namespace MAX35103EvKit
     public partial class MAX35103EvKit : System.Windows.Forms.Form
     {
         #region Windows Form Designer generated code
-        private void InitializeComponentPart5() {
+        private void InitializeEventTimingControls() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAX35103EvKit));
             this.mCB_8XSample.Text = "8X Sample Rate";
             this.toolTip1.SetToolTip(this.mCB_8XSample, "When set to 1, the sample rate of TOF difference and temperature measurements is i" +

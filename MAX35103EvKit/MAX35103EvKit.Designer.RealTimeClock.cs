@@ -12,7 +12,7 @@ namespace MAX35103EvKit
         /// Builds the clock, alarm and watchdog controls; both calendar date events share one
         /// handler.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeRealTimeClockControls()
         {
             // 
             // maximGroupBox37
