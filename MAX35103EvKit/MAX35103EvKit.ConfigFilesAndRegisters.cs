@@ -34,8 +34,8 @@ namespace MAX35103EvKit
             
             int dataOffset = 13;
             decimal Int, Dec1;
-            Int = (decimal)TOFData[dataOffset];
-            Dec1 = (decimal)TOFData[dataOffset + 1];
+            Int = TOFData[dataOffset];
+            Dec1 = TOFData[dataOffset + 1];
             Int = Int + (Dec1 / 0x10000);
             Int = Int / 4000000;
             Int = Int * 1000000000;
@@ -43,8 +43,8 @@ namespace MAX35103EvKit
 
 
             dataOffset = 28;
-            Int = (decimal)TOFData[dataOffset];
-            Dec1 = (decimal)TOFData[dataOffset + 1];
+            Int = TOFData[dataOffset];
+            Dec1 = TOFData[dataOffset + 1];
             Int = Int + (Dec1 / 0x10000);
             Int = Int / 4000000;
             Int = Int * 1000000000;
@@ -53,29 +53,29 @@ namespace MAX35103EvKit
 
             dataOffset = 30;
 
-            Int = (decimal)TOFData[dataOffset];
-            Dec1 = (decimal)TOFData[dataOffset + 1];
+            Int = TOFData[dataOffset];
+            Dec1 = TOFData[dataOffset + 1];
             if ((TOFData[dataOffset] & 0x8000) == 0x8000)
             {
-                UInt32 TCOEXED;
-                TCOEXED = (UInt32)((TOFData[dataOffset] << 16) + TOFData[dataOffset + 1]);
-                TCOEXED = ~(TCOEXED);
+                UInt32 magnitude;
+                magnitude = (UInt32)((TOFData[dataOffset] << 16) + TOFData[dataOffset + 1]);
+                magnitude = ~(magnitude);
 
-                TCOEXED += 1;
+                magnitude += 1;
 
-                Int = (decimal)(TCOEXED >> 16);
-                Dec1 = (decimal)(TCOEXED & 0xFFFF);
+                Int = magnitude >> 16;
+                Dec1 = magnitude & 0xFFFF;
 
-                Int = new decimal(-1) * (Int + (Dec1 / 0x10000));
-                Int = Int / new decimal(4000000);
-                Int = Int * new decimal(1000000000);
+                Int = -(Int + (Dec1 / 0x10000));
+                Int = Int / 4000000;
+                Int = Int * 1000000000;
                
             }
             else
             {
                 Int = Int + (Dec1 / 0x10000);
-                Int = Int / new decimal(4000000);
-                Int = Int * new decimal(1000000000);
+                Int = Int / 4000000;
+                Int = Int * 1000000000;
             }
             
             TODFIFFAveragedataGridView[2, EventCount].Value = Int.ToString("0,0.0000");
@@ -83,10 +83,10 @@ namespace MAX35103EvKit
             dataOffset = 0;
             int TempEXT;
             TempEXT = TOFData[dataOffset];
-            Int = (decimal)(TempEXT / 0x0100);
-            Dec1 = (decimal)(TempEXT & 0x00FF);
-            Int = Int / new decimal(128);
-            Dec1 = Dec1 / new decimal(128);
+            Int = TempEXT / 0x0100;
+            Dec1 = TempEXT & 0x00FF;
+            Int = Int / 128;
+            Dec1 = Dec1 / 128;
             TODFIFFAveragedataGridView[4, EventCount].Value = Int.ToString("0,0.000");
             TODFIFFAveragedataGridView[5, EventCount].Value = Dec1.ToString("0,0.000");
 
@@ -94,10 +94,10 @@ namespace MAX35103EvKit
 
             dataOffset = 15;
             TempEXT = TOFData[dataOffset];
-            Int = (decimal)(TempEXT / 0x0100);
-            Dec1 = (decimal)(TempEXT & 0x00FF);
-            Int = Int / new decimal(128);
-            Dec1 = Dec1 / new decimal(128);
+            Int = TempEXT / 0x0100;
+            Dec1 = TempEXT & 0x00FF;
+            Int = Int / 128;
+            Dec1 = Dec1 / 128;
             TODFIFFAveragedataGridView[6, EventCount].Value = Int.ToString("0,0.000");
             TODFIFFAveragedataGridView[7, EventCount].Value = Dec1.ToString("0,0.000");
 
@@ -476,7 +476,7 @@ namespace MAX35103EvKit
                         return;
                     }
                     DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
-                    ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                    ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                     CalibrationAndControlRegister = dataFromDUT[0];
                     writeTOtxtStatus("Read Calibration and Control Register\r\n");
                 }
@@ -501,7 +501,7 @@ namespace MAX35103EvKit
                         return;
                     }
                     DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
-                    ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                    ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                     RealTimeClockRegister = dataFromDUT[0];
                     writeTOtxtStatus("Read Real Time Clock Register\r\n");
                 }
@@ -589,7 +589,7 @@ namespace MAX35103EvKit
             bool errorFlag = false;
             String returnString;
             String hexInput = "";
-            byte MAx32666SRAMAddressLength = 2;
+            byte bytesMax = 2;
             long registerValueDut;
             long registerValueAddressDut;
             byte zero = 0;
@@ -618,7 +618,7 @@ namespace MAX35103EvKit
 
             // Confirm alphanumeric input 
             hexInput = tempDataGrid[e.ColumnIndex, e.RowIndex].Value as String;
-            returnString = ValidateHexValue(hexInput, MAx32666SRAMAddressLength);
+            returnString = ValidateHexValue(hexInput, bytesMax);
             if (returnString == "Valid")
             {
                 if (tempDataGrid[e.ColumnIndex, e.RowIndex].ErrorText != string.Empty)
@@ -641,7 +641,7 @@ namespace MAX35103EvKit
                     return;
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
                 if (!GUIStarUP)
                 {
                     if (!DS3900H.DS3900HPresent()) { writeTOtxtStatus("OFFLINE: "); }
@@ -662,7 +662,7 @@ namespace MAX35103EvKit
             }
             else
             {
-                tempDataGrid[e.ColumnIndex, e.RowIndex].Value = zero.ToString("X" + (MAx32666SRAMAddressLength * 2));
+                tempDataGrid[e.ColumnIndex, e.RowIndex].Value = zero.ToString("X" + (bytesMax * 2));
                 tempDataGrid[e.ColumnIndex, e.RowIndex].ErrorText = returnString;
 
 
@@ -875,18 +875,18 @@ namespace MAX35103EvKit
                         return;
                     }
                     DS3900H.SPIOpcodeTransmit(OpCode, 2, dataToDUT, out dataFromDUT);
-                    ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0], (int)dataFromDUT[1]);
+                    ReadWriteLogAddData(1, OpCode, dataFromDUT[0], dataFromDUT[1]);
                     writeTOtxtStatus("Read Calibration Results Registers\r\n");
                 } 
                 
 
-                double maximbanana;
+                double calibrationRaw;
                 double left, right;
                 left = dataFromDUT[0];
                 right = dataFromDUT[1];
-                maximbanana = (left * 65536) + right;
-                tempDouble = (double)(maximbanana * .000000000003814697265625);
-                tempDouble = (double)(tempDouble * 1000000);
+                calibrationRaw = (left * 65536) + right;
+                tempDouble = calibrationRaw * .000000000003814697265625;
+                tempDouble = tempDouble * 1000000;
 
                 //Update the option screen
                 try

@@ -161,13 +161,13 @@ namespace MAX35103EvKit
 
                 // The four words arrive in the same order they are written, seconds first and
                 // month/year last, and the log addresses step from 0xB0 to 0xB3 to match.
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                 OpCode += 1;
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[1]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[1]);
                 OpCode += 1;
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[2]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[2]);
                 OpCode += 1;
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[3]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[3]);
 
                 SecondsRegister = dataFromDUT[0];
                 MinsHrsRegister = dataFromDUT[1];
@@ -287,7 +287,7 @@ namespace MAX35103EvKit
 
             DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-            ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+            ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
         }
 
         private void ReadTimeAlarmRegisters()
@@ -304,7 +304,7 @@ namespace MAX35103EvKit
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 AlarmRegister = dataFromDUT[0];
             }
@@ -473,7 +473,7 @@ namespace MAX35103EvKit
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 TOF2Register = dataFromDUT[0];
             }
@@ -517,7 +517,7 @@ namespace MAX35103EvKit
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -535,7 +535,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 TOF3Register = dataFromDUT[0];
             }
@@ -579,7 +579,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -597,7 +597,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 TOF4Register = dataFromDUT[0];
 
@@ -640,7 +640,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -656,7 +656,7 @@ namespace MAX35103EvKit
                     return; 
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                 TOF5Register = dataFromDUT[0];
             }
             Hit5WaveSelect = (TOF5Register & 0x3f00) >> 8;
@@ -700,7 +700,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -718,7 +718,7 @@ namespace MAX35103EvKit
                 }
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
                 TOF6Register = dataFromDUT[0];
             }
             ComparatorReturnOffsetUpstream = (TOF6Register & 0xFF00) >> 8;
@@ -767,7 +767,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -786,7 +786,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 TOF7Register = dataFromDUT[0];
             }
@@ -837,7 +837,7 @@ namespace MAX35103EvKit
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -855,7 +855,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 EventTiming1Register = dataFromDUT[0];
             }
@@ -914,7 +914,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(0, OpCode, (int)dataToDUT[0]);
+                ReadWriteLogAddData(0, OpCode, dataToDUT[0]);
             }
         }
 
@@ -931,7 +931,7 @@ namespace MAX35103EvKit
                 }
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 EventTiming2Register = dataFromDUT[0];
             }
@@ -1005,7 +1005,7 @@ namespace MAX35103EvKit
 
                 DS3900H.SPIOpcodeTransmit(OpCode, 1, dataToDUT, out dataFromDUT);
 
-                ReadWriteLogAddData(1, OpCode, (int)dataFromDUT[0]);
+                ReadWriteLogAddData(1, OpCode, dataFromDUT[0]);
 
                 TOFMeasurementDelayRegister = dataFromDUT[0];
             }

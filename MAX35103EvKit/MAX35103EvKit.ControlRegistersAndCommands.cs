@@ -317,7 +317,7 @@ namespace MAX35103EvKit
                     break;
 
                 case "Temperature":
-                    ReadTEMPERATURFData();
+                    ReadTemperatureData();
                     ReadEventTiming2Register();
                     ReadEventTiming1Register();
                     break;

@@ -35,7 +35,7 @@ namespace MAX35103EvKit
             }
 
             int i, j, k, z;
-            int aa = 0;
+            int row = 0;
             // 32 pages of 256 addresses each, read as 4 chunks of 64, so the address steps are
             // i*64 + j*256 (page 3, chunk 2 gives 0x300 + 0x80 = 0x380).
             for (j = 0; j < 32;j++ )//32 page read
@@ -49,7 +49,7 @@ namespace MAX35103EvKit
                     ReadWriteLogAddData(1, OpCode, dataToDUT[0], dataFromDUT.Skip(1).Take(dataFromDUT.Length-1).ToArray(), 32);
 
                     // Each 32-word chunk fills 4 grid rows of 8 columns, so the whole flash takes
-                    // 32*4*4 = 512 rows; aa carries on across pages and chunks.
+                    // 32*4*4 = 512 rows; row carries on across pages and chunks.
                     for (k = 0; k < 4; k++) //32 bytes / 8 columns
                     {
                         for (z = 0; z < 8; z++)
@@ -57,10 +57,10 @@ namespace MAX35103EvKit
                             // The +1 skips the leading dummy word. A grid that has fewer than 512
                             // rows makes this throw, and the error is logged once per cell instead
                             // of ending the read.
-                            try { FlashdataGridView[z, aa].Value = dataFromDUT[k * 8 + z + 1].ToString("X4"); }//the first byte will always be a dummy byte
+                            try { FlashdataGridView[z, row].Value = dataFromDUT[k * 8 + z + 1].ToString("X4"); }//the first byte will always be a dummy byte
                             catch { writeTOtxtStatus("Error Filling Table\r\n"); } 
                         }
-                        aa++;//row index
+                        row++;//row index
                     }
                 }
                 // Opcode is reset after every page, so any change made to OpCode inside the read
@@ -127,10 +127,10 @@ namespace MAX35103EvKit
                 // The hour is split into a units digit and a tens value. Bit 0 of the tens goes to
                 // AlarmTenHours and the rest goes to AlarmAmPm: 23 gives tens 2, so TenHours 0,
                 // AmPm 1, Hours 3.
-                int stuff = (int)SetRTCAlarmHournumericUpDown.Value;
-                AlarmTenHours = (stuff / 10) & 1;
-                AlarmAmPm = (stuff / 10) >> 1;
-                AlarmHours = stuff % 10;
+                int HourValueinDec = (int)SetRTCAlarmHournumericUpDown.Value;
+                AlarmTenHours = (HourValueinDec / 10) & 1;
+                AlarmAmPm = (HourValueinDec / 10) >> 1;
+                AlarmHours = HourValueinDec % 10;
                 SendTimeAlarmRegisters();
             }
         }
@@ -139,10 +139,10 @@ namespace MAX35103EvKit
         {
             if (!readingFromDUT) //if RTD is not polling or if it's not the config file loading function
             {
-                int stuff = (int)SetRTCAlarmMinnumericUpDown.Value;
+                int Mins = (int)SetRTCAlarmMinnumericUpDown.Value;
                 // Packs the value as BCD, with tens in the high nibble and units in the low
                 // nibble: 47 becomes 0x47.
-                AlarmMinutes = ((stuff / 10) << 4) + stuff % 10; 
+                AlarmMinutes = ((Mins / 10) << 4) + Mins % 10; 
                 SendTimeAlarmRegisters();
             }
         }
@@ -211,9 +211,9 @@ namespace MAX35103EvKit
         {
             if (!readingFromDUT) //if RTD is not polling or if it's not the config file loading function
             {
-                int stuff = (int)WatchDogAlarmSecnumericUpDown.Value;
+                int Secs = (int)WatchDogAlarmSecnumericUpDown.Value;
                 // BCD packing as for the alarm minutes: 59 seconds becomes 0x59.
-                WDSeconds = ((stuff / 10) << 4) + stuff % 10;
+                WDSeconds = ((Secs / 10) << 4) + Secs % 10;
                 SendWatchDogRegister();
             }
         }
@@ -222,8 +222,8 @@ namespace MAX35103EvKit
         {
             if (!readingFromDUT) //if RTD is not polling or if it's not the config file loading function
             {
-                int stuff = (int)WatchDogAlarmHundnumericUpDown.Value;
-                WDHundredthsOfSeconds = ((stuff / 10) << 4) + stuff % 10;
+                int Hund = (int)WatchDogAlarmHundnumericUpDown.Value;
+                WDHundredthsOfSeconds = ((Hund / 10) << 4) + Hund % 10;
                 SendWatchDogRegister();
             }
         }
@@ -676,8 +676,8 @@ namespace MAX35103EvKit
 
         private void EventTimingTempTableFill()//note: this might add a row every tick of the timer while irterupt is low while a measurement finishes
         {
-            int i, g, EVTMIndex;
-            decimal res1, dec1, dec2;
+            int i, wordIndex, EVTMIndex;
+            decimal tofNanoseconds, dec1, dec2;
             decimal[] tofBeforeDiv = new decimal[4];
             decimal[] tofAfterBeforeRatio = new decimal[4];
             decimal[] res = new decimal[4];
@@ -701,15 +701,15 @@ namespace MAX35103EvKit
             }
             for (i = 0; i < 4; i++)
             {
-                g = i * 2;
+                wordIndex = i * 2;
                 // Each result is a pair of words, a whole count and a fraction over 65536, in
                 // periods of a 4 MHz clock. 1 and 32768 give 1.5/4e6 s, which is 375 ns.
-                dec1 = TOFData[g];
-                dec2 = TOFData[g + 1];
-                res1 = dec1 + ((dec2) / 65536m);
-                res1 = res1/  4000000m;
-                res1 = res1 * 1000000000m;  //in nanoseconds
-                tofBeforeDiv[i] = res1;
+                dec1 = TOFData[wordIndex];
+                dec2 = TOFData[wordIndex + 1];
+                tofNanoseconds = dec1 + ((dec2) / 65536m);
+                tofNanoseconds = tofNanoseconds/  4000000m;
+                tofNanoseconds = tofNanoseconds * 1000000000m;  //in nanoseconds
+                tofBeforeDiv[i] = tofNanoseconds;
                 
             }
 
@@ -792,8 +792,8 @@ namespace MAX35103EvKit
 
         private void EventTimingTempAVERAGETableFill()//Warning: this might add too many rows if only one polling interval was able to complete a cycle
         {
-            int i, g, EVTMIndex;
-            decimal res1, dec1, dec2;
+            int i, wordIndex, EVTMIndex;
+            decimal tofNanoseconds, dec1, dec2;
             decimal[] tofBeforeDiv = new decimal[4];
             decimal[] tofAfterBeforeRatio = new decimal[4];
             decimal[] res = new decimal[4];
@@ -819,13 +819,13 @@ namespace MAX35103EvKit
             {
                 // The averaged reply holds 9 words, with word 0 a count that is shown in column 3.
                 // The pairs therefore begin at word 1 and end at word 8.
-                g = i * 2 + 1;
-                dec1 = TOFData[g];
-                dec2 = TOFData[g + 1];
-                res1 = dec1 + ((dec2) / 65536m);
-                res1 = res1 / 4000000m;
-                res1 = res1 * 1000000000m;  //in nanoseconds
-                tofBeforeDiv[i] = res1;
+                wordIndex = i * 2 + 1;
+                dec1 = TOFData[wordIndex];
+                dec2 = TOFData[wordIndex + 1];
+                tofNanoseconds = dec1 + ((dec2) / 65536m);
+                tofNanoseconds = tofNanoseconds / 4000000m;
+                tofNanoseconds = tofNanoseconds * 1000000000m;  //in nanoseconds
+                tofBeforeDiv[i] = tofNanoseconds;
                 
             }
 
@@ -930,21 +930,21 @@ namespace MAX35103EvKit
 
 
             //tof
-            int g = 1;
+            int wordIndex = 1;
             decimal res;
-            decimal dec1 = TOFData[g];
-            decimal dec2 = TOFData[g+1];
+            decimal dec1 = TOFData[wordIndex];
+            decimal dec2 = TOFData[wordIndex+1];
 
             // Bit 15 of the high word marks a negative value. The 32-bit two's complement is
             // negated to get the magnitude before it is scaled. 0xFFFF,0x8000 gives -0.5 clock
             // periods, which is -125 ns.
-            if ((TOFData[g] & 0x8000) == 0x8000)
+            if ((TOFData[wordIndex] & 0x8000) == 0x8000)
             {
-                UInt32 temp_uint = (UInt32)((TOFData[g] << 16) + TOFData[g + 1]);
-                temp_uint = ~temp_uint;
-                temp_uint = temp_uint + 1;
-                dec1 = temp_uint >> 16;//high byte TOF
-                dec2 = temp_uint & 0xFFFF;//low byte TOF
+                UInt32 magnitude = (UInt32)((TOFData[wordIndex] << 16) + TOFData[wordIndex + 1]);
+                magnitude = ~magnitude;
+                magnitude = magnitude + 1;
+                dec1 = magnitude >> 16;//high byte TOF
+                dec2 = magnitude & 0xFFFF;//low byte TOF
                 res = -1m * (dec1 + ((dec2) / 65536m));
                 res = res / 4000000m;
                 res = res * 1000000000m;  //in nanoseconds
@@ -958,8 +958,8 @@ namespace MAX35103EvKit
             TODFIFFAverage1dataGridView[0, EVTMIndex].Value = res.ToString("0,0.00000");//time of flight
 
             //pulse width
-            g = 0;
-            dec1 = TOFData[g];
+            wordIndex = 0;
+            dec1 = TOFData[wordIndex];
             // The low byte of word 0 is the pulse count and the high byte is the pulse width.
             res = (int)dec1 & 0xFF; //int number of pulses
             TODFIFFAverage1dataGridView[3, EVTMIndex].Value = res.ToString();

@@ -269,23 +269,23 @@ namespace MAX35103EvKit
                 (double)this.RTDRefResistornumericUpDown.Value).ToString("0,0.00");
 
             // Temperature
-            double odouble;
-            odouble = LookUpOneResistance(Convert.ToDouble(this.RatiosAndTempsdataGridView[0, 1].Value));
-            this.RatiosAndTempsdataGridView[0, 2].Value = odouble.ToString("0,0.000");
+            double celsius;
+            celsius = LookUpOneResistance(Convert.ToDouble(this.RatiosAndTempsdataGridView[0, 1].Value));
+            this.RatiosAndTempsdataGridView[0, 2].Value = celsius.ToString("0,0.000");
             // The formatted cell text is parsed back, so the stored Celsius sample is rounded to 3
             // decimals, the same as what is displayed.
             this.Temp1DegreeCAverage.Add(Convert.ToDouble(this.RatiosAndTempsdataGridView[0, 2].Value));
             // The x coordinate is elapsed seconds since countMili started. For example, 1500 ms
             // gives 1.5.
-            this.ccScrollingGraph1.AddPoint(3, 0, countMili.ElapsedMilliseconds / 1000.0, odouble);
+            this.ccScrollingGraph1.AddPoint(3, 0, countMili.ElapsedMilliseconds / 1000.0, celsius);
             // The graph is advanced after each point so its scrolling window follows the newest
             // time.
             this.ccScrollingGraph1.AdvanceGraph(3, countMili.ElapsedMilliseconds / 1000.0);
 
-            odouble = LookUpOneResistance(Convert.ToDouble(this.RatiosAndTempsdataGridView[1, 1].Value));
-            this.RatiosAndTempsdataGridView[1, 2].Value = odouble.ToString("0,0.000");
+            celsius = LookUpOneResistance(Convert.ToDouble(this.RatiosAndTempsdataGridView[1, 1].Value));
+            this.RatiosAndTempsdataGridView[1, 2].Value = celsius.ToString("0,0.000");
             this.Temp2DegreeCAverage.Add(Convert.ToDouble(this.RatiosAndTempsdataGridView[1, 2].Value));
-            this.ccScrollingGraph1.AddPoint(3, 1, countMili.ElapsedMilliseconds / 1000.0, odouble);
+            this.ccScrollingGraph1.AddPoint(3, 1, countMili.ElapsedMilliseconds / 1000.0, celsius);
             this.ccScrollingGraph1.AdvanceGraph(3, countMili.ElapsedMilliseconds / 1000.0);
 
             //STD Celcius

@@ -30,20 +30,20 @@ namespace MAX35103EvKit
             int timeIndex;
             int t1t2Raw;
             decimal Nanoseconds;
-            decimal MsWord;
             decimal LsWord;
-            decimal t1t2Int;
-            decimal t1t2Frac;
+            decimal MsWord;
+            decimal t2tIdealRatio;
+            decimal t1t2Ratio;
             for (int hit = 0; hit < 6; hit++)
                 {
                 if (LastTOFCommandSent == 0 || LastTOFCommandSent == 2)
                     {
                     t1Index = 1 + (hit * 2);
-                    LsWord = (decimal)TOFData[t1Index];
-                    MsWord = (decimal)TOFData[t1Index + 1];
-                    Nanoseconds = LsWord + (MsWord / 65536);
+                    MsWord = TOFData[t1Index];
+                    LsWord = TOFData[t1Index + 1];
+                    Nanoseconds = MsWord + (LsWord / 65536);
                     Nanoseconds = Nanoseconds / 4000000;
-                    Nanoseconds = Nanoseconds * (decimal)1000000000;
+                    Nanoseconds = Nanoseconds * 1000000000;
                     TOFResultsdataGridView[hit, 0].Value = Nanoseconds.ToString("0,0.000");
                     ccScrollingGraph1.AddPoint(0, hit, (countMili.ElapsedMilliseconds / 1000.0), (double)Nanoseconds);
                     ccScrollingGraph1.AdvanceGraph(0, (countMili.ElapsedMilliseconds / 1000.0));
@@ -53,11 +53,11 @@ namespace MAX35103EvKit
                 if (LastTOFCommandSent == 1 || LastTOFCommandSent == 2)
                     {
                     t2Index = (2 * 8) + (hit * 2);
-                    LsWord = (decimal)TOFData[t2Index];
-                    MsWord = (decimal)TOFData[t2Index + 1];
-                    Nanoseconds = LsWord + (MsWord / 65536);
+                    MsWord = TOFData[t2Index];
+                    LsWord = TOFData[t2Index + 1];
+                    Nanoseconds = MsWord + (LsWord / 65536);
                     Nanoseconds = Nanoseconds / 4000000;
-                    Nanoseconds = Nanoseconds * (decimal)1000000000;
+                    Nanoseconds = Nanoseconds * 1000000000;
                     TOFResultsdataGridView[hit, 1].Value = Nanoseconds.ToString("0,0.000");
                     ccScrollingGraph1.AddPoint(0, 7 + hit, (countMili.ElapsedMilliseconds / 1000.0), (double)Nanoseconds);
                     ccScrollingGraph1.AdvanceGraph(0, (countMili.ElapsedMilliseconds / 1000.0));
@@ -69,11 +69,11 @@ namespace MAX35103EvKit
             if (LastTOFCommandSent == 0 || LastTOFCommandSent == 2)
                 {
                 timeIndex = (2 * 6) + 1;
-                LsWord = (decimal)TOFData[timeIndex];
-                MsWord = (decimal)TOFData[timeIndex + 1];
-                Nanoseconds = LsWord + (MsWord / 65536);
+                MsWord = TOFData[timeIndex];
+                LsWord = TOFData[timeIndex + 1];
+                Nanoseconds = MsWord + (LsWord / 65536);
                 Nanoseconds = Nanoseconds / 4000000;
-                Nanoseconds = Nanoseconds * (decimal)1000000000;
+                Nanoseconds = Nanoseconds * 1000000000;
                 TOFResultsdataGridView[6, 0].Value = Nanoseconds.ToString("0,0.000");
                 ccScrollingGraph1.AddPoint(0, 6, (countMili.ElapsedMilliseconds / 1000.0), (double)Nanoseconds);
                 ccScrollingGraph1.AdvanceGraph(0, (countMili.ElapsedMilliseconds / 1000.0));
@@ -83,11 +83,11 @@ namespace MAX35103EvKit
             if (LastTOFCommandSent == 1 || LastTOFCommandSent == 2)
                 {
                 timeIndex = (2 * 14);
-                LsWord = (decimal)TOFData[timeIndex];
-                MsWord = (decimal)TOFData[timeIndex + 1];
-                Nanoseconds = LsWord + (MsWord / 65536);
+                MsWord = TOFData[timeIndex];
+                LsWord = TOFData[timeIndex + 1];
+                Nanoseconds = MsWord + (LsWord / 65536);
                 Nanoseconds = Nanoseconds / 4000000;
-                Nanoseconds = Nanoseconds * (decimal)1000000000;
+                Nanoseconds = Nanoseconds * 1000000000;
                 TOFResultsdataGridView[6, 1].Value = Nanoseconds.ToString("0,0.000");
                 ccScrollingGraph1.AddPoint(0, 13, (countMili.ElapsedMilliseconds / 1000.0), (double)Nanoseconds);
                 ccScrollingGraph1.AdvanceGraph(0, (countMili.ElapsedMilliseconds / 1000.0));
@@ -98,24 +98,24 @@ namespace MAX35103EvKit
             if (LastTOFCommandSent == 2)
                 {
                 timeIndex = (2 * 15);
-                LsWord = (decimal)TOFData[timeIndex];
-                MsWord = (decimal)TOFData[timeIndex + 1];
+                MsWord = TOFData[timeIndex];
+                LsWord = TOFData[timeIndex + 1];
                 if ((TOFData[timeIndex] & 0x8000) == 0x8000)
                     {
-                    uint Fixit = (uint)((TOFData[timeIndex] << 16) + TOFData[timeIndex + 1]);
-                    Fixit = ~Fixit;
-                    Fixit += 1;
-                    LsWord = (decimal)(Fixit >> 16);
-                    MsWord = (decimal)(Fixit & 0xFFFF);
-                    Nanoseconds = new decimal(-1) * (LsWord + (MsWord / 65536));
+                    uint magnitude = (uint)((TOFData[timeIndex] << 16) + TOFData[timeIndex + 1]);
+                    magnitude = ~magnitude;
+                    magnitude += 1;
+                    MsWord = magnitude >> 16;
+                    LsWord = magnitude & 0xFFFF;
+                    Nanoseconds = -(MsWord + (LsWord / 65536));
                     Nanoseconds = Nanoseconds / 4000000;
-                    Nanoseconds = Nanoseconds * (decimal)1000000000;
+                    Nanoseconds = Nanoseconds * 1000000000;
                     }
                 else
                     {
-                    Nanoseconds = LsWord + (MsWord / 65536);
+                    Nanoseconds = MsWord + (LsWord / 65536);
                     Nanoseconds = Nanoseconds / 4000000;
-                    Nanoseconds = Nanoseconds * (decimal)1000000000;
+                    Nanoseconds = Nanoseconds * 1000000000;
                     }
                 TOFDIff_GridView[0, 0].Value = Nanoseconds.ToString("0,0.000");
                 ccScrollingGraph1.AddPoint(1, 0, (countMili.ElapsedMilliseconds / 1000.0), (double)Nanoseconds);
@@ -128,14 +128,14 @@ namespace MAX35103EvKit
                 {
                 t1Index = 0; //Bits B15:B8
                 t1t2Raw = TOFData[t1Index];
-                t1t2Frac = (decimal)(t1t2Raw / 256);
-                t1t2Int = (decimal)(t1t2Raw & 0xFF);
-                t1t2Frac = t1t2Frac / 128;
-                t1t2Int = t1t2Int / 128;
-                t1t2RatiosdataGridView[0, 0].Value = t1t2Frac.ToString("0,0.000");
-                t1t2RatiosdataGridView[1, 0].Value = t1t2Int.ToString("0,0.000");
-                ccScrollingGraph1.AddPoint(4, 0, (countMili.ElapsedMilliseconds / 1000.0), (double)t1t2Frac);
-                ccScrollingGraph1.AddPoint(4, 1, (countMili.ElapsedMilliseconds / 1000.0), (double)t1t2Int);
+                t1t2Ratio = t1t2Raw / 256;
+                t2tIdealRatio = t1t2Raw & 0xFF;
+                t1t2Ratio = t1t2Ratio / 128;
+                t2tIdealRatio = t2tIdealRatio / 128;
+                t1t2RatiosdataGridView[0, 0].Value = t1t2Ratio.ToString("0,0.000");
+                t1t2RatiosdataGridView[1, 0].Value = t2tIdealRatio.ToString("0,0.000");
+                ccScrollingGraph1.AddPoint(4, 0, (countMili.ElapsedMilliseconds / 1000.0), (double)t1t2Ratio);
+                ccScrollingGraph1.AddPoint(4, 1, (countMili.ElapsedMilliseconds / 1000.0), (double)t2tIdealRatio);
                 }
             else
                 {
@@ -148,14 +148,14 @@ namespace MAX35103EvKit
                 {
                 t1Index = 15; //Bits B15:B8
                 t1t2Raw = TOFData[t1Index];
-                t1t2Frac = (decimal)(t1t2Raw / 256);
-                t1t2Int = (decimal)(t1t2Raw & 0xFF);
-                t1t2Frac = t1t2Frac / 128;
-                t1t2Int = t1t2Int / 128;
-                t1t2RatiosdataGridView[0, 1].Value = t1t2Frac.ToString("0,0.000");
-                t1t2RatiosdataGridView[1, 1].Value = t1t2Int.ToString("0,0.000");
-                ccScrollingGraph1.AddPoint(4, 2, (countMili.ElapsedMilliseconds / 1000.0), (double)t1t2Frac);
-                ccScrollingGraph1.AddPoint(4, 3, (countMili.ElapsedMilliseconds / 1000.0), (double)t1t2Int);
+                t1t2Ratio = t1t2Raw / 256;
+                t2tIdealRatio = t1t2Raw & 0xFF;
+                t1t2Ratio = t1t2Ratio / 128;
+                t2tIdealRatio = t2tIdealRatio / 128;
+                t1t2RatiosdataGridView[0, 1].Value = t1t2Ratio.ToString("0,0.000");
+                t1t2RatiosdataGridView[1, 1].Value = t2tIdealRatio.ToString("0,0.000");
+                ccScrollingGraph1.AddPoint(4, 2, (countMili.ElapsedMilliseconds / 1000.0), (double)t1t2Ratio);
+                ccScrollingGraph1.AddPoint(4, 3, (countMili.ElapsedMilliseconds / 1000.0), (double)t2tIdealRatio);
                 }
             else
                 {
@@ -180,10 +180,10 @@ namespace MAX35103EvKit
         private void TemperatureCommandmaximButton_Click(object sender, EventArgs e)
         {
             SendOpCode(3, false);
-            ReadTEMPERATURFData();
+            ReadTemperatureData();
         }
 
-        private void ReadTEMPERATURFData()
+        private void ReadTemperatureData()
         {
             OpCode = 0xE7;
             if (!GUIStarUP)
@@ -198,19 +198,19 @@ namespace MAX35103EvKit
             for (int i = 0; i < 34; i++)
                 TOFData[i] = dataFromDUT[i];
             int temp1TempIndex;
-            decimal Celsius;
-            decimal TempMsWord;
+            decimal Nanoseconds;
             decimal TempLsWord;
+            decimal TempMsWord;
             for (int tempCommand = 0; tempCommand < 4; tempCommand++)
                 {
                 temp1TempIndex = tempCommand * 2;
-                TempLsWord = (decimal)TOFData[temp1TempIndex];
-                TempMsWord = (decimal)TOFData[temp1TempIndex + 1];
-                Celsius = TempLsWord + (TempMsWord / 65536);
-                Celsius = Celsius / 4000000;
-                Celsius = Celsius * (decimal)1000000000;
-                TemperatureResultsdataGridView[tempCommand, 0].Value = Celsius.ToString("0,0.000");
-                ccScrollingGraph1.AddPoint(2, tempCommand, (countMili.ElapsedMilliseconds / 1000.0), (double)Celsius);
+                TempMsWord = TOFData[temp1TempIndex];
+                TempLsWord = TOFData[temp1TempIndex + 1];
+                Nanoseconds = TempMsWord + (TempLsWord / 65536);
+                Nanoseconds = Nanoseconds / 4000000;
+                Nanoseconds = Nanoseconds * 1000000000;
+                TemperatureResultsdataGridView[tempCommand, 0].Value = Nanoseconds.ToString("0,0.000");
+                ccScrollingGraph1.AddPoint(2, tempCommand, (countMili.ElapsedMilliseconds / 1000.0), (double)Nanoseconds);
                 ccScrollingGraph1.AdvanceGraph(2, (countMili.ElapsedMilliseconds / 1000.0));
                 }
             PerformMathOnTempTables();
@@ -262,9 +262,7 @@ namespace MAX35103EvKit
                 T_low = (Box_Resistor * (1 + (A * T_up) + (B * (Math.Pow(T_up, 2)))));
             T_mid += Tstep * ((R1_DummyCal - Rtest) / (T_low - Rtest));
             #endregion
-            double T_rtdCal1;
-            T_rtdCal1 = T_mid;
-            return T_rtdCal1;
+            return T_mid;
         }
         #endregion
         #region Sent - Read Commands
@@ -600,8 +598,8 @@ namespace MAX35103EvKit
         {
             if (!readingFromDUT)
                 {
-                int Secs = (int)SetRTCMinnumericUpDown.Value;
-                Minutes = (((Secs / 10) << 4) + (Secs % 10));
+                int Mins = (int)SetRTCMinnumericUpDown.Value;
+                Minutes = (((Mins / 10) << 4) + (Mins % 10));
                 SendTimeRegisters();
                 }
         }
