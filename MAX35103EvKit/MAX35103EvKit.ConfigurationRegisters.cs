@@ -442,7 +442,7 @@ namespace MAX35103EvKit
 
             // TOF2 layout: stop hits in bits 13..15, the t2 wave selector in bits 7..12, the duty
             // cycle in bits 4..6, and the timeout in bits 0..2.
-            TOF2Register = (StopHits << 13) + (WaveSelectorFort2 << 7) + (TOFDutyCycle << 4) + Timeout;
+            TOF2Register = (StopHits << 13) + (WaveSelectorForT2 << 7) + (TOFDutyCycle << 4) + Timeout;
 
 
             dataToDUT[0] = (ushort)TOF2Register;
@@ -480,7 +480,7 @@ namespace MAX35103EvKit
             StopHits = (TOF2Register & 0xe000) >> 13;
             // The 6-bit field 0x1f80 >> 7 gives 0..63. The trackbar throws if its range is
             // narrower, and the catch then reports it.
-            WaveSelectorFort2 = (TOF2Register & 0x1f80) >> 7;
+            WaveSelectorForT2 = (TOF2Register & 0x1f80) >> 7;
             TOFDutyCycle = (TOF2Register & 0x0070) >> 4;
             Timeout = TOF2Register & 0x0007;
 
@@ -488,7 +488,7 @@ namespace MAX35103EvKit
             try
             {
                 NumberOfHitsComboBox.SelectedIndex = StopHits;
-                t2WaveSelectortrackBar.Value = WaveSelectorFort2;
+                t2WaveSelectortrackBar.Value = WaveSelectorForT2;
                 TOFDutyCyclecomboBox.SelectedIndex = TOFDutyCycle;
                 TimeoutcomboBox.SelectedIndex = Timeout;
             }

@@ -566,7 +566,7 @@ namespace MAX35103EvKit
         private int WatchdogAlarmCounterRegister;
         private int WatchdogFlag;
         private int WatchdogOutputControl;
-        private int WaveSelectorFort2;
+        private int WaveSelectorForT2;
         private int WDHundredthsOfSeconds;
         private int WDSeconds;
         private string XMLFilePath;

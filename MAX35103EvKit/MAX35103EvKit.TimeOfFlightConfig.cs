@@ -91,7 +91,7 @@ namespace MAX35103EvKit
 
                     // The t2 marker is drawn separately and always comes before the Hit1 wave,
                     // since the handlers keep Hit1 above t2.
-                    tE02GraphControl1.T2WaveSelector = WaveSelectorFort2;
+                    tE02GraphControl1.T2WaveSelector = WaveSelectorForT2;
                 }
             }
         }
@@ -105,7 +105,7 @@ namespace MAX35103EvKit
             if (t2WaveSelectortrackBar.Value >= Hit1WaveSelectortrackBar.Value)
                 Hit1WaveSelectortrackBar.Value = t2WaveSelectortrackBar.Value + 1;
 
-            WaveSelectorFort2 = t2WaveSelectortrackBar.Value;
+            WaveSelectorForT2 = t2WaveSelectortrackBar.Value;
             updateHitGraphic();
             // Register writes are suppressed while controls are being filled from values read back
             // from the DUT, so reading the chip does not echo writes back to it.
@@ -574,7 +574,7 @@ namespace MAX35103EvKit
         private void CheckTimeOutvsDelay()
         {
             //this builds an array of values in uS and tests the value the user has entered to the chosen value in the combo box.
-            decimal[] TimoutValue = { (decimal)128, (decimal)256, (decimal)512, (decimal)1024, (decimal)2048, (decimal)4096, (decimal)8192, (decimal)16384 };
+            decimal[] TimoutValue = { 128, 256, 512, 1024, 2048, 4096, 8192, 16384 };
             // SelectedIndex of -1 throws here, so a timeout must be selected before this runs.
             decimal TmpTime = TimoutValue[TimeoutcomboBox.SelectedIndex];
             if (TOFMeasureDelayUpDown.Value > TmpTime)

@@ -43,7 +43,7 @@ namespace MAX35103EvKit
             this.ss_Status.Items[0].Text = "Status: -";
 
             /* Setup Splash Screen */
-            this.splashScreen.maximSplashScreen1.VersionString = ", Version " + 2.ToString() + "." + 5.ToString();
+            this.splashScreen.maximSplashScreen1.VersionString = ", Version 2.5";
             this.splashScreen.maximSplashScreen1.ApplicationName = this.Text;
             // The splash checkbox starts from the saved DisableSplash setting, which Form_Load
             // also checks before showing the splash.
@@ -170,7 +170,7 @@ namespace MAX35103EvKit
             GreyTEMPCellDescriptor.BackColor = Color.LightGray;
 
             // Graph data sets are created here, before the graph selector below gets its index.
-            PupulateGraphs();
+            PopulateGraphs();
 
             TOFDiffMeasurementFreqcomboBox.SelectedIndex = 0;
             TOFDiffMeasurementscomboBox.SelectedIndex = 0;
@@ -219,7 +219,7 @@ namespace MAX35103EvKit
         /// Creates the scrolling-graph data sets in order. The Descriptions, Colors and LinePattern
         /// arrays of each block are matched by index.
         /// </summary>
-        private void PupulateGraphs()
+        private void PopulateGraphs()
         {
 
             #region GRAPH 0

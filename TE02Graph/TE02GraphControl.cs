@@ -107,7 +107,7 @@ namespace TE02Graph
 
 
 
-        Boolean initialed = false;
+        Boolean initialized = false;
         AxisInfo axisInfo = new AxisInfo();
 
 
@@ -117,11 +117,11 @@ namespace TE02Graph
         /// index 35, then 0. It is called only from SetNumberOfWaves, which redraws the wave right
         /// after.
         /// </summary>
-        void Initializ()
+        void InitializeGraph()
         {
 
-            if (initialed == true) return;
-            initialed = true;
+            if (initialized == true) return;
+            initialized = true;
                        
             // Axis Defintion
             axisInfo.AxisXMin = 0;
@@ -402,9 +402,9 @@ namespace TE02Graph
             double dataFreq = 0.3;
 
 
-            Initializ();
+            InitializeGraph();
 
-            // Series 0 is the wave and series 1 is the threshold. Initializ adds them in that
+            // Series 0 is the wave and series 1 is the threshold. InitializeGraph adds them in that
             // order, and the whole class indexes them that way.
             if (GetSeriesList() == null || GetSeriesList().Count == 0 )
                 return;
@@ -417,11 +417,11 @@ namespace TE02Graph
             // prototype.
 
             // 50 hertz, 360 degrees/round 
-            double numberOfForOneCycle = 360 / (dataFreq * 50);
+            double samplesPerCycle = 360 / (dataFreq * 50);
 
             // One cycle per wave. The cast drops any fraction before multiplying. With 2 ring-up
             // waves, 4 ring-down waves and 10 waves this is 24 * 16 = 384 samples.
-            int iterations = (int)numberOfForOneCycle * numberOfIterations;
+            int iterations = (int)samplesPerCycle * numberOfIterations;
 
 
 
@@ -433,7 +433,7 @@ namespace TE02Graph
 
                 // The envelope follows a normalized position rather than t, so its shape stretches
                 // to fit any wave count.
-                double time = CalculateTimeInterval(i, iterations, dataFreq, dt, numberOfForOneCycle);
+                double time = CalculateTimeInterval(i, iterations, dataFreq, dt, samplesPerCycle);
 
 
                 double envelope = EnvelopeByTime(time);
@@ -472,7 +472,7 @@ namespace TE02Graph
         /// first 10 cycles reach 0.3, the middle part reaches 0.4, and the last 5 cycles reach 1.0.
         /// With 480 samples, index 240 gives 0.3, 300 gives 0.35, 360 gives 0.4 and 480 gives 1.0.
         /// </summary>
-        double CalculateTimeInterval(int i, int numberOfIterations, double timeInterval, double maxTime, double numberOfForOneCycle)
+        double CalculateTimeInterval(int i, int numberOfIterations, double timeInterval, double maxTime, double samplesPerCycle)
         {
             
             int firstPartForZero = 10;   // should be multiplied by cycle.
@@ -486,12 +486,12 @@ namespace TE02Graph
             }
 
 
-            int s1 = firstPartForZero * (int)numberOfForOneCycle;
-            int s2 = firstPartForFinal* (int)numberOfForOneCycle;
+            int s1 = firstPartForZero * (int)samplesPerCycle;
+            int s2 = firstPartForFinal* (int)samplesPerCycle;
 
             int s3 = numberOfIterations - s1 - s2; // the preceding part
 
-            double poop = (1.0 / numberOfIterations) * i;
+            double position = (1.0 / numberOfIterations) * i;
 
 
             // 0...s1
@@ -512,9 +512,9 @@ namespace TE02Graph
 
                 double yy = m * ( x - x0) + y0;
 
-                poop = yy;
+                position = yy;
 
-                return poop;
+                return position;
             }
             else if (i > r1 && i < r2 )
             {
@@ -527,9 +527,9 @@ namespace TE02Graph
 
                 double yy = m * ( x- x0 ) + y0;
 
-                poop = yy;
+                position = yy;
 
-                return poop;
+                return position;
             }
             else if ( i >= r2)
             {
@@ -542,9 +542,9 @@ namespace TE02Graph
                 double m = (y1 - y0) / (x1 - x0);
                 double yy = m * (x - x0) + y0;
 
-                poop = yy;
+                position = yy;
 
-                return poop;
+                return position;
             }
 
             // Not reached for an integer i. The three branches cover every value, even when r2 <=
@@ -582,13 +582,13 @@ namespace TE02Graph
             double valueForPastT2 = 0;
 
 
-            int t2MagicNumber = 35;
+            int lastIndexBeforeT2 = 35;
             if (this.HitEdgeType == eHitEdgeType.HitFallingEdge)
             {
                 valueForBeforeT2 = -.2;
                 valueForPastT2 = 0;
 
-                t2MagicNumber = 22;
+                lastIndexBeforeT2 = 22;
             }
 
 
@@ -597,7 +597,7 @@ namespace TE02Graph
             {
                 t += dt;
 
-                if (i > t2MagicNumber)
+                if (i > lastIndexBeforeT2)
                 {
                     maxAmplitude = valueForPastT2;
                 }
@@ -752,9 +752,9 @@ namespace TE02Graph
             
 
             // These are y pixel positions: the median line is at 315 and the baseline at 335.
-            int screenMarginX = 170;
-            int lineMedianY = 145 + screenMarginX;
-            int lineBottomY = 165 + screenMarginX;
+            int screenMarginY = 170;
+            int lineMedianY = 145 + screenMarginY;
+            int lineBottomY = 165 + screenMarginY;
 
             int t1Count = 0;
 
@@ -764,7 +764,7 @@ namespace TE02Graph
             int t2WaveSelected = t2WaveSelector + 1;
 
             // Pulls both ends of T1 4 px inward. The T1 label sits a further 2 px to the right.
-            int stupidOffset = 4;
+            int t1Inset = 4;
 
 
 
@@ -801,7 +801,7 @@ namespace TE02Graph
             overlay.Shadow = true;
             overlay.TypeOfOverlay = Overlay.eType._LineOverlay;
             overlay.LineFromPoint = new Point(0, lineBottomY);                     
-            Point lineToPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + stupidOffset - tDistance, lineBottomY);
+            Point lineToPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + t1Inset - tDistance, lineBottomY);
             overlay.LineToPoint = lineToPoint;
 
             
@@ -818,8 +818,8 @@ namespace TE02Graph
             overlay.ClipRectangle = overlayCanvasRectangle;
             overlay.Shadow = true;
             overlay.TypeOfOverlay = Overlay.eType._LineOverlay;
-            overlay.LineFromPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + stupidOffset   - tDistance, lineBottomY);
-            lineToPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + stupidOffset - tDistance, lineMedianY);
+            overlay.LineFromPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + t1Inset   - tDistance, lineBottomY);
+            lineToPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + t1Inset - tDistance, lineMedianY);
             overlay.LineToPoint = lineToPoint;
             overlay.IsVisible = crossLowToHigh[t1Count].IsRenderedVisible;
 
@@ -834,8 +834,8 @@ namespace TE02Graph
             overlay.ClipRectangle = overlayCanvasRectangle;
             overlay.Shadow = true;
             overlay.TypeOfOverlay = Overlay.eType._LineOverlay;
-            overlay.LineFromPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + stupidOffset  - tDistance, lineMedianY);
-            lineToPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - stupidOffset - tDistance, lineMedianY);    
+            overlay.LineFromPoint = new Point(crossLowToHigh[t1Count].RenderedPointX + t1Inset  - tDistance, lineMedianY);
+            lineToPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - t1Inset - tDistance, lineMedianY);    
             overlay.LineToPoint = lineToPoint;
 
 
@@ -859,7 +859,7 @@ namespace TE02Graph
             overlay.TypeOfOverlay = Overlay.eType._TextOnly;
             overlay.Text = "T1";
             overlay.font = this.WaveCountFont;
-            overlay.Location = new Point(crossLowToHigh[t1Count].RenderedPointX + stupidOffset + stupidOffset / 2 - tDistance, lineBottomY + 2);
+            overlay.Location = new Point(crossLowToHigh[t1Count].RenderedPointX + t1Inset + t1Inset / 2 - tDistance, lineBottomY + 2);
             overlay.TextRectPosition = TextLayoutHelper.eTextRectPosition.C;
 
             if (crossHighToLow[t2MarkerRingdown].IsRenderedVisible)
@@ -884,9 +884,9 @@ namespace TE02Graph
             overlay.ClipRectangle = overlayCanvasRectangle;
             overlay.Shadow = true;
             overlay.TypeOfOverlay = Overlay.eType._LineOverlay;
-            overlay.LineFromPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - stupidOffset  - tDistance, lineMedianY);
+            overlay.LineFromPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - t1Inset  - tDistance, lineMedianY);
 
-            lineToPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - stupidOffset  - tDistance, lineBottomY);
+            lineToPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - t1Inset  - tDistance, lineBottomY);
             overlay.LineToPoint = lineToPoint;
 
 
@@ -911,7 +911,7 @@ namespace TE02Graph
             // When the end of T1 is off screen, the baseline before T2 starts at x = 0 instead.
             if (crossHighToLow[t2MarkerRingdown].IsRenderedVisible)
             {
-                fromPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - stupidOffset - tDistance, lineBottomY);
+                fromPoint = new Point(crossHighToLow[t2MarkerRingdown].RenderedPointX - t1Inset - tDistance, lineBottomY);
                 lineToPoint = new Point( crossLowToHigh[t2Wave1].RenderedPointX - tDistance, lineBottomY);
 
                 overlay.LineFromPoint = fromPoint;
@@ -1100,14 +1100,14 @@ namespace TE02Graph
                 
                 
                 string str = (hitWaveIndex).ToString();
-                foreach (XYPair xyPairStuff in query.PositivePeaks)
+                foreach (XYPair peak in query.PositivePeaks)
                 {
 
                     Overlay overlayNum = new Overlay();                                                             
                         
                     overlayNum.Text = str;
-                    overlayNum.Location = xyPairStuff.RenderedPoint;
-                    overlayNum.IsVisible = xyPairStuff.IsRenderedVisible;                       
+                    overlayNum.Location = peak.RenderedPoint;
+                    overlayNum.IsVisible = peak.IsRenderedVisible;                       
                     overlayNum.TextRectPosition = TextLayoutHelper.eTextRectPosition.N;
 
                                                                                                             
@@ -1149,13 +1149,13 @@ namespace TE02Graph
             Overlay overlayLine = new Overlay();
             overlayLine.TypeOfOverlay = Overlay.eType._LineOverlay;
             overlayLine.LineFromPoint = new Point(lowToHighPoints[index].RenderedPointX, lowToHighPoints[index].RenderedPointY);
-            Point delLoc = new Point(lowToHighPoints[index].RenderedPointX, lowToHighPoints[index].RenderedPointY);
-            int suprise = 145;
-            Point offset = new Point(0, suprise);
+            Point lineEnd = new Point(lowToHighPoints[index].RenderedPointX, lowToHighPoints[index].RenderedPointY);
+            int hitLineLength = 145;
+            Point offset = new Point(0, hitLineLength);
 
 
-            delLoc.Offset(offset);
-            overlayLine.LineToPoint = delLoc;
+            lineEnd.Offset(offset);
+            overlayLine.LineToPoint = lineEnd;
             overlayLine.IsVisible = lowToHighPoints[index].IsRenderedVisible;
 
             this.Overlays.Add(overlayLine);
@@ -1166,7 +1166,7 @@ namespace TE02Graph
             Overlay overlay = new Overlay();
             overlay.Text = str;
             overlay.font = this.HitFont;
-            overlay.Location = delLoc;
+            overlay.Location = lineEnd;
             overlay.TextRectPosition = TextLayoutHelper.eTextRectPosition.C;
             overlay.IsVisible = lowToHighPoints[index].IsRenderedVisible;
 
