@@ -23,18 +23,18 @@ namespace MAX35103EvKit
             
         }
         /// <summary>
-        /// OpCode and multiple data bytes
+        /// OpCode and multiple data words
         /// </summary>
-        private void ReadWriteLogAddData(int ReadWrite, byte opcode, ushort[] data, int numberofbytes)
+        private void ReadWriteLogAddData(int ReadWrite, byte opcode, ushort[] data, int numberOfWords)
         {
             // When the large-data box is checked, block transfers are left out of the log
             // entirely, so long reads do not flood it.
             if (!ShowLargeDataAccessmaximCheckBox1.Checked)
             {
                 string values = "";
-                // Despite the name, numberofbytes counts 16-bit words; each is printed as four hex
-                // digits and it must not exceed data.Length or the loop throws.
-                for (int i = 0; i < (numberofbytes); i++)
+                // Each 16-bit word is printed as four hex digits; numberOfWords must not exceed
+                // data.Length or the loop throws.
+                for (int i = 0; i < (numberOfWords); i++)
                     values += data[i].ToString("X4") + " ";
 
                 // Only 1 and 0 are handled here; a value of 2 or anything else writes nothing for
@@ -47,19 +47,19 @@ namespace MAX35103EvKit
             }
         }
         /// <summary>
-        /// OpCode and multiple data bytes
+        /// OpCode and multiple data words
         /// Includes the device address
         /// </summary>
-        private void ReadWriteLogAddData(int ReadWrite, byte opcode, ushort address, ushort[] data, int numberofbytes)
+        private void ReadWriteLogAddData(int ReadWrite, byte opcode, ushort address, ushort[] data, int numberOfWords)
         {
             // Same filter as the block overload without an address: checking the large-data box
             // drops these entries too.
             if (!ShowLargeDataAccessmaximCheckBox1.Checked)
             {
                 string values = "";
-                // numberofbytes counts 16-bit words, each printed as four hex digits, and must not
-                // exceed data.Length.
-                for (int i = 0; i < (numberofbytes); i++)
+                // Each word is printed as four hex digits; numberOfWords must not exceed
+                // data.Length.
+                for (int i = 0; i < (numberOfWords); i++)
                     values += data[i].ToString("X4") + " ";
 
                 if (ReadWrite == 1) //read
